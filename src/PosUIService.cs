@@ -1,8 +1,6 @@
 using Velrevex.Base.Components;
 using Velrevex.Base.Components.UserContol;
 using Velrevex.Data.Model.Pos;
-using Velrevex.DesktopUtil;
-using Velrevex.Extensions;
 using Velrevex.Interface;
 using Velrevex.Pos.OperationForms;
 using System;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Velrevex.Base.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using Velrevex.Data.Model.Management;
 using Velrevex.Data;
 using Velrevex.Data.Model.Pos;
 

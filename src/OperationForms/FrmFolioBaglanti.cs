@@ -1,7 +1,6 @@
 using Velrevex.Data.Context;
 using Velrevex.Data.Model.Base;
 using Velrevex.Data.Model.Pos;
-using Velrevex.Data.Model.POSServices;
 using Velrevex.Interface;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using Velrevex.Base.OperationForms;
 using Velrevex.Base;
-using Velrevex.Base.Reporting;
 using Velrevex.Data.Model;
 
 namespace Velrevex.Pos.OperationForms

@@ -1,4 +1,3 @@
-using Velrevex.Pos.PosForm;
 using System;
 using System.Collections.Generic;
 using System.Linq;

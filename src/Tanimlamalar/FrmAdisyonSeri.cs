@@ -1,6 +1,4 @@
 using Velrevex.Interface;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Windows.Forms;
 

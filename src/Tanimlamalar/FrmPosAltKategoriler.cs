@@ -1,7 +1,6 @@
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model.Pos;
 using Velrevex.Interface;
-using Velrevex.IoC;
 using System.Windows.Forms;
 
 namespace Velrevex.Pos.Tanimlamalar

@@ -1,4 +1,5 @@
 using Velrevex.Base.Components;
+using System.Linq;
 namespace Velrevex.Pos.Tanimlamalar
 {
     public class FrmPosMasa : Base.Forms.BaseTanimFormOzel, Interface.IEditForm, Interface.IBaseForm, Interface.IHataAlici, Interface.IHataGosterici, Interface.INotGosterici, System.IDisposable

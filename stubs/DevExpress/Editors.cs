@@ -1,0 +1,273 @@
+// Stand-in for the DevExpress.XtraEditors editors, written from the callers in src/: each editor wraps a
+// Windows Forms control and exposes EditValue with EditValueChanged, so a Binding on "EditValue" shows the
+// model's value and writes what the user enters back into the model at once.
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public enum ImageAlignToText { None, LeftCenter, TopCenter, RightCenter, BottomCenter }
+
+    public abstract class BaseEdit : Control
+    {
+        protected readonly RepositoryItem props;
+        protected readonly Control inner;
+        object editValue; protected bool updating; bool writing;
+
+        protected BaseEdit(RepositoryItem p, Control innerControl)
+        {
+            props = p; inner = innerControl;
+            inner.Dock = DockStyle.Fill;
+            inner.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && EnterMoveNextControl) Parent?.SelectNextControl(this, true, true, true, true); };
+            Controls.Add(inner);
+            Size = new Size(100, 20);
+            p.Changed = () => Sync(true);
+            Sync(true);
+        }
+
+        public event EventHandler EditValueChanged;
+        public RepositoryItem Properties => props;
+        public object StyleController { get; set; }
+        public bool EnterMoveNextControl { get; set; }
+        public bool ReadOnly { get => props.ReadOnly; set => props.ReadOnly = value; }
+
+        public object EditValue
+        {
+            get => editValue;
+            set
+            {
+                if (value is DBNull) value = null;
+                if (Equals(editValue, value)) return;
+                editValue = value;
+                if (!writing) Sync(false);
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        // Called when the user changes the inner control: the new value goes to the bound model at once.
+        protected void UserChanged(object value)
+        {
+            if (updating || Equals(editValue, value)) return;
+            writing = true;
+            try
+            {
+                EditValue = value;
+                var b = DataBindings["EditValue"];
+                if (b != null && value == null && b.DataSourceNullValue is DBNull)
+                {
+                    // A null goes into a nullable or reference property as null (Mono would try DBNull).
+                    var t = b.BindingManagerBase?.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true)?.PropertyType;
+                    if (t != null && (!t.IsValueType || Nullable.GetUnderlyingType(t) != null)) b.DataSourceNullValue = null;
+                }
+                try { b?.WriteValue(); } catch (Exception) { }
+            }
+            finally { writing = false; }
+        }
+
+        void Sync(bool settings)
+        {
+            updating = true;
+            try { if (settings) ApplyProperties(); ShowValue(editValue); }
+            finally { updating = false; }
+        }
+        protected virtual void ApplyProperties() { inner.Enabled = !props.ReadOnly; }
+        protected abstract void ShowValue(object value);
+    }
+
+    public class TextEdit : BaseEdit
+    {
+        public TextEdit() : this(new RepositoryItemTextEdit()) { }
+        protected TextEdit(RepositoryItemTextEdit p) : base(p, new TextBox())
+        {
+            inner.TextChanged += (s, e) => UserChanged(ParseText(inner.Text));
+        }
+        public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)props;
+        TextBox Box => (TextBox)inner;
+        public override string Text { get => inner.Text; set => inner.Text = value; }
+
+        protected virtual object ParseText(string text)
+        {
+            if (string.IsNullOrEmpty(text)) return null;
+            if (Properties.Mask.MaskType == MaskType.Numeric)
+                return decimal.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out var d) ? (object)d : text;
+            return text;
+        }
+        protected virtual string FormatValue(object value)
+        {
+            var m = Properties.Mask;
+            if (m.MaskType == MaskType.Numeric && !string.IsNullOrEmpty(m.EditMask) && value is IFormattable f) return f.ToString(m.EditMask, CultureInfo.CurrentCulture);
+            return Convert.ToString(value, CultureInfo.CurrentCulture);
+        }
+        protected override void ShowValue(object value)
+        {
+            var t = FormatValue(value);
+            if (inner.Text != t && !Equals(ParseText(inner.Text), value)) inner.Text = t;
+        }
+        protected override void ApplyProperties()
+        {
+            var p = Properties;
+            Box.ReadOnly = p.ReadOnly;
+            Box.PasswordChar = p.PasswordChar;
+            Box.UseSystemPasswordChar = p.UseSystemPasswordChar;
+            Box.TextAlign = p.Appearance.TextOptions.Horizontal;
+            if (p.Appearance.Font != null) Box.Font = p.Appearance.Font;
+        }
+    }
+
+    public class DateEdit : TextEdit
+    {
+        public DateEdit() : base(new RepositoryItemDateEdit()) { }
+        public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)props;
+        protected override object ParseText(string text) => DateTime.TryParse(text, out var d) ? (object)d : null;
+        protected override string FormatValue(object value) => value is DateTime d ? d.ToString("d") : "";
+    }
+
+    public class TimeSpanEdit : TextEdit
+    {
+        protected override object ParseText(string text) => TimeSpan.TryParse(text, out var t) ? (object)t : null;
+        protected override string FormatValue(object value) => value is TimeSpan t ? t.ToString(@"hh\:mm\:ss") : "";
+    }
+
+    public class CheckEdit : BaseEdit
+    {
+        public CheckEdit() : base(new RepositoryItemCheckEdit(), new CheckBox())
+        {
+            Box.CheckedChanged += (s, e) => UserChanged(Box.Checked);
+        }
+        public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)props;
+        CheckBox Box => (CheckBox)inner;
+        public bool Checked { get => Box.Checked; set => EditValue = value; }
+        protected override void ShowValue(object value) => Box.Checked = value is bool b && b;
+        protected override void ApplyProperties() { Box.Text = Properties.Caption; Box.AutoCheck = !props.ReadOnly; }
+    }
+
+    public abstract class PopupBaseEdit : BaseEdit
+    {
+        protected PopupBaseEdit(RepositoryItem p) : base(p, new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList })
+        {
+            Box.SelectedIndexChanged += (s, e) => UserChanged(SelectedValue());
+        }
+        protected ComboBox Box => (ComboBox)inner;
+        protected abstract object SelectedValue();
+    }
+
+    public class ComboBoxEdit : PopupBaseEdit
+    {
+        public ComboBoxEdit() : base(new RepositoryItemComboBox()) { }
+        public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)props;
+        protected override object SelectedValue() => Box.SelectedItem;
+        protected override void ApplyProperties()
+        {
+            base.ApplyProperties();
+            Box.Items.Clear();
+            Box.Items.AddRange(Properties.Items.ToArray());
+        }
+        protected override void ShowValue(object value) => Box.SelectedIndex = value == null ? -1 : Box.Items.IndexOf(value);
+    }
+
+    // Lists the rows of Properties.DataSource (first entry: NullText, value null); EditValue is the ValueMember
+    // of the chosen row. The drop-down shows the visible Columns, the edit box the DisplayMember.
+    public class LookUpEdit : PopupBaseEdit
+    {
+        sealed class Row { internal LookUpEdit Owner; internal object Item; public override string ToString() => Owner.DisplayText(Item); }
+
+        public LookUpEdit() : base(new RepositoryItemLookUpEdit())
+        {
+            Box.DrawMode = DrawMode.OwnerDrawFixed;
+            Box.DrawItem += DrawRow;
+        }
+        public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)props;
+        protected override object SelectedValue() => ValueOf(Box.SelectedItem as Row);
+        object ValueOf(Row r) => RepositoryItemLookUpEdit.Field(r?.Item, Properties.ValueMember);
+        string DisplayText(object item) => item == null ? Properties.NullText : Convert.ToString(RepositoryItemLookUpEdit.Field(item, Properties.DisplayMember));
+        LookUpColumnInfo[] VisibleColumns => Properties.Columns.Cast<LookUpColumnInfo>().Where(c => c.Visible).ToArray();
+
+        protected override void ApplyProperties()
+        {
+            base.ApplyProperties();
+            Box.Items.Clear();
+            Box.Items.Add(new Row { Owner = this });
+            foreach (var r in Properties.Rows) Box.Items.Add(new Row { Owner = this, Item = r });
+            Box.DropDownWidth = Math.Max(Math.Max(Width, 1), VisibleColumns.Length * 110);
+        }
+        protected override void ShowValue(object value)
+        {
+            int i = 0;
+            for (int k = 1; value != null && k < Box.Items.Count && i == 0; k++) if (Equals(ValueOf((Row)Box.Items[k]), value)) i = k;
+            Box.SelectedIndex = i < Box.Items.Count ? i : -1;
+        }
+        void DrawRow(object sender, DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0)
+            {
+                var r = (Row)Box.Items[e.Index];
+                var cols = VisibleColumns;
+                var t = (e.State & DrawItemState.ComboBoxEdit) != 0 || r.Item == null || cols.Length == 0 ? r.ToString()
+                    : string.Join("  |  ", cols.Select(c => Convert.ToString(RepositoryItemLookUpEdit.Field(r.Item, c.FieldName))));
+                TextRenderer.DrawText(e.Graphics, t, e.Font, e.Bounds, e.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
+            e.DrawFocusRectangle();
+        }
+    }
+
+    public class LabelControl : Label
+    {
+        public LabelControl()
+        {
+            AutoSize = true;
+            Appearance.Changed = () => { if (Appearance.Font != null) Font = Appearance.Font; TextAlign = Appearance.TextOptions.Content; };
+            ImageOptions.Changed = () => Image = ImageOptions.Image;
+        }
+        public Utils.AppearanceObject Appearance { get; } = new Utils.AppearanceObject();
+        public Utils.ImageOptions ImageOptions { get; } = new Utils.ImageOptions();
+        public ImageAlignToText ImageAlignToText { get; set; }
+        public object StyleController { get; set; }
+    }
+
+    public class SimpleButton : Button
+    {
+        public SimpleButton()
+        {
+            Appearance.Changed = () => { if (Appearance.Font != null) Font = Appearance.Font; TextAlign = Appearance.TextOptions.Content; };
+            ImageOptions.Changed = () => { Image = ImageOptions.Image; TextImageRelation = ImageOptions.Relation; };
+        }
+        public Utils.AppearanceObject Appearance { get; } = new Utils.AppearanceObject();
+        public Utils.ImageOptions ImageOptions { get; } = new Utils.ImageOptions();
+        public object StyleController { get; set; }
+    }
+
+    public class PanelControl : Panel, System.ComponentModel.ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class ListBoxControl : ListBox, System.ComponentModel.ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public enum FormBorderEffect { Default, None, Shadow, Glow }
+
+    public class FormIconOptions
+    {
+        readonly Form form; Icon icon;
+        internal FormIconOptions(Form form) { this.form = form; }
+        public Icon Icon { get => icon; set { icon = value; if (value != null) form.Icon = value; } }
+    }
+
+    public class XtraForm : Form
+    {
+        public XtraForm() { IconOptions = new FormIconOptions(this); }
+        public FormIconOptions IconOptions { get; }
+        public FormBorderEffect FormBorderEffect { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+// Stand-in for System.Management (WMI; Mono's ManagementObjectSearcher.Get() is not implemented).
+// Answers only "SELECT * from Win32_Printer", from the installed printers (CUPS queues under Mono).
+using System.Collections.Generic;
+using System.Drawing.Printing;
+using System.Linq;
+
+namespace System.Management
+{
+    public class ManagementObjectSearcher
+    {
+        readonly string query;
+        public ManagementObjectSearcher(string queryString) { query = queryString; }
+
+        public IEnumerable<ManagementObject> Get()
+        {
+            if (!string.Equals(query?.Trim(), "SELECT * from Win32_Printer", StringComparison.OrdinalIgnoreCase))
+                throw new NotSupportedException("Only SELECT * from Win32_Printer is supported: " + query);
+            var defaultName = new PrinterSettings().PrinterName;
+            return PrinterSettings.InstalledPrinters.Cast<string>().Select(n => new ManagementObject(new Dictionary<string, object>
+                { ["Name"] = n, ["Status"] = "OK", ["Default"] = n == defaultName, ["Network"] = false })).ToList();
+        }
+    }
+
+    public class ManagementObject
+    {
+        readonly Dictionary<string, object> properties;
+        internal ManagementObject(Dictionary<string, object> properties) { this.properties = properties; }
+
+        public object GetPropertyValue(string propertyName) =>
+            properties.TryGetValue(propertyName, out var v) ? v : throw new ArgumentException("Not found: " + propertyName);
+    }
+}
