@@ -1,4 +1,3 @@
-using System;
 using Velrevex.Interface;
 
 namespace Velrevex

@@ -52,7 +52,6 @@ namespace DevExpress.XtraBars.Docking2010.Customization
             StartPosition = owner == null ? FormStartPosition.CenterScreen : FormStartPosition.Manual;
             ShowInTaskbar = false;
             Padding = new Padding(1);
-            BackColor = SystemColors.ControlDark;
         }
 
         public FlyoutProperties Properties { get; } = new FlyoutProperties();
@@ -83,6 +82,7 @@ namespace DevExpress.XtraBars.Docking2010.Customization
             }
             return base.ShowDialog();
         }
+        protected override void OnPaint(PaintEventArgs e) { base.OnPaint(e); ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid); }
         static bool IsAny(ContentAlignment a, params ContentAlignment[] set) => Array.IndexOf(set, a) >= 0;
 
         protected override void OnFormClosing(FormClosingEventArgs e)

@@ -28,6 +28,8 @@ namespace DevExpress.XtraEditors
             Controls.Add(inner);
             Size = new Size(100, 20);
             p.Changed = () => Sync(true);
+            // Mono's Binding writes an empty editor as DBNull, which no property takes (a failed write cancels validation and closing).
+            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b) b.DataSourceNullValue = null; };
             Sync(true);
         }
 
@@ -36,6 +38,7 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public bool EnterMoveNextControl { get; set; }
         public bool ReadOnly { get => props.ReadOnly; set => props.ReadOnly = value; }
+        public override string Text { get => inner.Text; set => inner.Text = value; }
 
         public object EditValue
         {
@@ -89,8 +92,6 @@ namespace DevExpress.XtraEditors
         }
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)props;
         TextBox Box => (TextBox)inner;
-        public override string Text { get => inner.Text; set => inner.Text = value; }
-
         protected virtual object ParseText(string text)
         {
             if (string.IsNullOrEmpty(text)) return null;

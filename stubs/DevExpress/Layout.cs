@@ -86,7 +86,7 @@ namespace DevExpress.XtraLayout
             if (control == null) return;
             bool show = TextVisible && Text.Length > 0 && control.Parent != null;
             if (!show) { if (label != null) label.Visible = false; return; }
-            if (label == null) label = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
+            if (label == null) label = new ItemLabel { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
             if (label.Parent != control.Parent) control.Parent.Controls.Add(label);
             label.Text = Text;
             int w = Math.Max(TextSize.Width, TextRenderer.MeasureText(Text, label.Font).Width);
@@ -94,6 +94,9 @@ namespace DevExpress.XtraLayout
             label.Visible = true;
         }
     }
+
+    // Placed from its control after every move, so form scaling must not move it a second time.
+    class ItemLabel : Label { protected override void ScaleControl(SizeF factor, BoundsSpecified specified) { } }
 
     public class LayoutGroupItemCollection : Collection<BaseLayoutItem>
     {
@@ -133,7 +136,7 @@ namespace DevExpress.XtraLayout
     public class LayoutControl : Panel, ISupportInitialize
     {
         LayoutControlGroup root;
-        public LayoutControl() { OptionsView = new LayoutOptionsView(this); }
+        public LayoutControl() { OptionsView = new LayoutOptionsView(this); AutoScroll = true; }
         public LayoutControlGroup Root { get => root ?? (root = new LayoutControlGroup { Name = "Root" }); set => root = value; }
         // Every item of the layout (groups included), as in Root's tree.
         public ReadOnlyCollection<BaseLayoutItem> Items => Root.All().ToList().AsReadOnly();

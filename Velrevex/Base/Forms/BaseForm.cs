@@ -69,7 +69,6 @@ namespace Velrevex.Base.Forms
             dockbtn.Controls.Add(dockbtn_Container);
             dockbtn.Dock = DockStyle.Bottom;
             dockbtn.Name = "dockbtn";
-            dockbtn.Text = "İşlemler";
             dockbtn.Height = 84;
             Controls.Add(panel1);
             Controls.Add(dockbtn);
@@ -131,6 +130,23 @@ namespace Velrevex.Base.Forms
                 while (ex.InnerException != null) ex = ex.InnerException;
                 GenelStaticler.UserMessages.MesajVer("Kaydedilemedi: " + ex.Message);
             }
+        }
+
+        private bool _baglamaHazir;
+
+        // Bindings are resolved when the form loads, after the screen has set its binding sources: Mono resolves a
+        // binding as soon as its control has a context, i.e. while the designer code is still adding it.
+        public override BindingContext BindingContext
+        {
+            get => _baglamaHazir ? base.BindingContext : null;
+            set => base.BindingContext = value;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            _baglamaHazir = true;
+            OnBindingContextChanged(EventArgs.Empty);
+            base.OnLoad(e);
         }
 
         protected override void OnFormClosed(FormClosedEventArgs e)

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -16,15 +17,10 @@ namespace Velrevex.Base.Components.UserContol
         public KeyboardUC()
         {
             string[] etiketler = { "7", "8", "9", "4", "5", "6", "1", "2", "3", "0", Ayirac, "Sil", "Temizle" };
-            tuslar = new SimpleButton[etiketler.Length];
+            tuslar = etiketler.Select(t => new SimpleButton { Text = t, Name = "tus" + t, Font = new Font("Tahoma", 14F, FontStyle.Bold) }).ToArray();
+            foreach (var tus in tuslar) tus.Click += Tus_Click;
             Controls.Add(ekran);
-            for (int i = 0; i < etiketler.Length; i++)
-            {
-                var tus = new SimpleButton { Text = etiketler[i], Name = "tus" + i, Font = new Font("Tahoma", 14F, FontStyle.Bold) };
-                tus.Click += Tus_Click;
-                tuslar[i] = tus;
-                Controls.Add(tus);
-            }
+            Controls.AddRange(tuslar);
         }
 
         /// <summary>The typed number; 0 when nothing is typed.</summary>
