@@ -11,4 +11,6 @@ lpstat -r >/dev/null 2>&1 || { /usr/sbin/cupsd; for i in $(seq 1 20); do lpstat 
 for q in Mutfak Bar Kasa; do
   lpstat -p "$q" >/dev/null 2>&1 || lpadmin -p "$q" -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd -E
 done
+# The bill prints on the system's default printer: the cash desk's queue when none is set.
+lpstat -d 2>/dev/null | grep -q "destination:" || lpadmin -d Kasa
 export MONO_IOMAP=all

@@ -1,7 +1,9 @@
 // Stand-in for the DevExpress.XtraEditors editors, written from the callers in src/: each editor wraps a
 // Windows Forms control and exposes EditValue with EditValueChanged, so a Binding on "EditValue" shows the
-// model's value and writes what the user enters back into the model at once.
+// model's value and writes what the user enters back into the model at once. A binding whose data member is a
+// path ("PosMasa.PosDep.Adi") the editor resolves itself, on the current object of its source.
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
@@ -19,6 +21,7 @@ namespace DevExpress.XtraEditors
         protected readonly RepositoryItem props;
         protected readonly Control inner;
         object editValue; protected bool updating; bool writing;
+        Binding yol;
 
         protected BaseEdit(RepositoryItem p, Control innerControl)
         {
@@ -29,7 +32,12 @@ namespace DevExpress.XtraEditors
             Size = new Size(100, 20);
             p.Changed = () => Sync(true);
             // Mono's Binding writes an empty editor as DBNull, which no property takes (a failed write cancels validation and closing).
-            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b) b.DataSourceNullValue = null; };
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (!(e.Element is Binding b)) return;
+                b.DataSourceNullValue = null;
+                if (e.Action == CollectionChangeAction.Add && b != yol && b.PropertyName == "EditValue" && b.BindingMemberInfo.BindingMember.Contains(".")) YolBagla(b);
+            };
             Sync(true);
         }
 
@@ -49,6 +57,7 @@ namespace DevExpress.XtraEditors
                 if (Equals(editValue, value)) return;
                 editValue = value;
                 if (!writing) Sync(false);
+                if (yol != null) YolYaz(value);
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -61,6 +70,7 @@ namespace DevExpress.XtraEditors
             try
             {
                 EditValue = value;
+                if (yol != null) return;
                 var b = DataBindings["EditValue"];
                 if (b != null && value == null && b.DataSourceNullValue is DBNull)
                 {
@@ -71,6 +81,61 @@ namespace DevExpress.XtraEditors
                 try { b?.WriteValue(); } catch (Exception) { }
             }
             finally { writing = false; }
+        }
+
+        // Mono's Binding fails on a path (NullReferenceException in its BindingContext, when the form loads) and
+        // misses an object given to the source later, so the binding leaves DataBindings before Mono checks it
+        // (that check waits for the form's context) and the editor follows the source's current object, writing
+        // each new EditValue into the path's last object.
+        void YolBagla(Binding b)
+        {
+            yol = b;
+            DataBindings.Remove(b);
+            b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            if (b.DataSource is BindingSource bs)
+            {
+                EventHandler h = (s, e) => YolGoster();
+                bs.CurrentChanged += h; bs.CurrentItemChanged += h; bs.DataSourceChanged += h;
+                bs.ListChanged += (s, e) => YolGoster();
+            }
+            YolGoster();
+        }
+
+        // The last object of the path (null when a step is null) and the path's last property on it.
+        object YolSahibi(out PropertyDescriptor p)
+        {
+            var adlar = yol.BindingMemberInfo.BindingMember.Split('.');
+            object o = yol.DataSource is BindingSource bs ? (bs.Position >= 0 && bs.Position < bs.Count ? bs.Current : null) : yol.DataSource;
+            p = null;
+            for (int i = 0; o != null; i++)
+            {
+                p = TypeDescriptor.GetProperties(o).Find(adlar[i], true);
+                if (p == null) return null;
+                if (i == adlar.Length - 1) return o;
+                o = p.GetValue(o);
+            }
+            return null;
+        }
+
+        void YolGoster()
+        {
+            var o = YolSahibi(out var p);
+            EditValue = o == null ? null : p.GetValue(o);
+        }
+
+        void YolYaz(object value)
+        {
+            var o = YolSahibi(out var p);
+            if (o == null || p.IsReadOnly) return;
+            var t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+            try
+            {
+                if (value as string == "") value = null;
+                if (value == null && t.IsValueType && t == p.PropertyType) return;
+                if (value != null && !t.IsInstanceOfType(value)) value = t.IsEnum ? Enum.Parse(t, value.ToString()) : Convert.ChangeType(value, t, CultureInfo.CurrentCulture);
+                if (!Equals(p.GetValue(o), value)) p.SetValue(o, value);
+            }
+            catch (Exception) { }
         }
 
         void Sync(bool settings)
