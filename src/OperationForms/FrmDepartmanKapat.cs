@@ -80,6 +80,7 @@ namespace Velrevex.Pos.OperationForms
             using (var form = new XtraForm { Text = baslik, ClientSize = new System.Drawing.Size(640, 360), StartPosition = FormStartPosition.CenterParent })
             {
                 form.Controls.Add(new DataGridView { Name = "liste", Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, DataSource = liste });
+                form.Controls.Add(new Button { Text = "Kapat", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel });
                 form.ShowDialog(this);
             }
         }
