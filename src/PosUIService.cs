@@ -104,9 +104,9 @@ namespace Velrevex.Pos
                         // update and iptalleri kitchene yazıyoruz.
                         if (AnaModel.Silinmis && AnaModel.PosSipAnaMasaDurum == PosSipAnaDurum.Bos)
                         {
-                            // When the whole order is voided, only lines already marked Hazir get
-                            // a cancel ticket.
-                            cancelList.AddRange(AnaModel.PosSipDetaylar.Where(x => x.PosMutfakDurum == PosMutfakDurum.Hazir && x.PosSipDetayTip != PosSipDetayTip.PartiliServisUcreti && x.PosSatKod.Kodu != "989898"));
+                            // When the whole order is voided, the lines already sent to the kitchen
+                            // (Gonderildi) or marked Hazir get a cancel ticket.
+                            cancelList.AddRange(AnaModel.PosSipDetaylar.Where(x => (x.PosMutfakDurum == PosMutfakDurum.Hazir || x.PosMutfakDurum == PosMutfakDurum.Gonderildi) && x.PosSipDetayTip != PosSipDetayTip.PartiliServisUcreti && x.PosSatKod.Kodu != "989898"));
                             PosPrintService cancelPrintService = new PosPrintService();
                             cancelPrintService.CancelPrint(cancelList);
 
@@ -117,8 +117,9 @@ namespace Velrevex.Pos
                             {
                                 PosPrintService kitchenPrintService = new PosPrintService();
                                 kitchenPrintService.KitchenPrint(AnaModel.PosSipDetaylar.Where(x => x.PosMutfakDurum == PosMutfakDurum.Yeni && x.PosSatKod.Kodu != "989898").ToList());
-                                // Marking the printed lines Hazir stops the next save from
-                                // printing them again. PartiliServisUcreti lines stay Yeni.
+                                // The print marks its lines Gonderildi or GonderilmedayaziciYok; lines it
+                                // left Yeni are marked Hazir, so the next save does not print them again.
+                                // PartiliServisUcreti lines stay Yeni.
                                 AnaModel.PosSipDetaylar.Where(x => x.PosMutfakDurum == PosMutfakDurum.Yeni && x.PosSipDetayTip != PosSipDetayTip.PartiliServisUcreti).ToList().ForEach(x => x.PosMutfakDurum = PosMutfakDurum.Hazir);
                             }
                             // Edit and cancel tickets come from each line's own change-tracking
