@@ -7,7 +7,8 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-devel xvfb xauth cups printer-driver-cups-pdf poppler-utils >/dev/null
 fi
-lpstat -r >/dev/null 2>&1 || { /usr/sbin/cupsd; for i in $(seq 1 20); do lpstat -r >/dev/null 2>&1 && break; sleep 0.5; done; }
+running() { lpstat -r 2>/dev/null | grep -q "is running"; }
+running || { /usr/sbin/cupsd; for i in $(seq 1 20); do running && break; sleep 0.5; done; }
 for q in Mutfak Bar Kasa; do
   lpstat -p "$q" >/dev/null 2>&1 || lpadmin -p "$q" -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd -E
 done
