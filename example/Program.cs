@@ -28,25 +28,13 @@ namespace Velrevex.Pos.Example
         static void VeritabaniHazirla()
         {
             var dosya = Path.GetFullPath(VelrevexContext.VeritabaniYolu);
-            bool yeni = !File.Exists(dosya) || new FileInfo(dosya).Length == 0;
+            if (File.Exists(dosya) && new FileInfo(dosya).Length > 0) return;
             try
             {
                 using (var db = new VelrevexContext())
-                {
-                    if (!yeni) return;
-                    var baglanti = db.Database.Connection;
-                    baglanti.Open();
-                    using (var islem = baglanti.BeginTransaction())
-                    using (var komut = baglanti.CreateCommand())
-                    {
-                        komut.Transaction = islem;
-                        komut.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.sql"));
-                        komut.ExecuteNonQuery();
-                        islem.Commit();
-                    }
-                }
+                    db.Database.ExecuteSqlCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.sql")));
             }
-            catch when (yeni)
+            catch
             {
                 File.Delete(dosya);
                 throw;
@@ -164,33 +152,29 @@ namespace Velrevex.Pos.Example
                 kdvLabel.Text = form.ShowDialog(this) == DialogResult.OK ? "Seçilen: " + form._PosKdvTipi.Adi : "Seçilmedi";
         }
 
-        PosSipDetay SeciliSatir()
+        // Runs an operation on the chosen line of the chosen order.
+        void Satirla(Action<PosSipAna, PosSipDetay> is_) => Siparisle(s =>
         {
             int i = satirGrid.CurrentRow?.Index ?? -1;
-            if (i >= 0 && i < satirlar.Count) return satirlar[i];
-            MessageBox.Show(this, "Önce bir satır seçiniz.");
-            return null;
-        }
+            if (i >= 0 && i < satirlar.Count) is_(s, satirlar[i]);
+            else MessageBox.Show(this, "Önce bir satır seçiniz.");
+            return false;
+        });
 
         // Deletes through the order's context: the deletion stays pending until Kaydet ve yazdır.
-        void SatirSil() => Siparisle(s =>
+        void SatirSil() => Satirla((s, satir) =>
         {
-            var satir = SeciliSatir();
-            if (satir == null) return false;
             var parametreler = new BasitParams();
             parametreler.PutParam("PosSipDetay", satir);
             parametreler.PutParam("Context", ctx);
             Goster(new FrmUrunSil(new LinkIViewModel(typeof(PosSipDetay), new Dictionary<Type, int>(), parametreler)));
-            return false;
         });
 
         // The host prices the line by its unit price; the edit slip follows on Kaydet ve yazdır.
-        void MiktarDegistir() => Siparisle(s =>
+        void MiktarDegistir() => Satirla((s, satir) =>
         {
-            var satir = SeciliSatir();
-            if (satir == null) return false;
             var rv = new ReturnValue(satir.Miktar);
-            if (Goster(new FrmSelection("Miktar", satir.PosSatKod.Adi, rv, 1, 999)) != DialogResult.OK) return false;
+            if (Goster(new FrmSelection("Miktar", satir.PosSatKod.Adi, rv, 1, 999)) != DialogResult.OK) return;
             double oran = satir.Miktar > 0 ? rv.Value / satir.Miktar : 1;
             s.SipToplamFiyat += satir.ToplamFiyat * (oran - 1);
             s.SipNetfiyat += satir.NetFiyat * (oran - 1);
@@ -198,7 +182,6 @@ namespace Velrevex.Pos.Example
             satir.NetFiyat *= oran;
             satir.Miktar = rv.Value;
             satir.ChangeTrackingView.DirectlyChangeState = State.Edited;
-            return false;
         });
 
         // Runs an operation on the chosen order; afterwards the order is read again from the database when the

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Velrevex.Data.Model.Base;
 
 namespace Velrevex.Interface
@@ -94,17 +93,14 @@ namespace Velrevex.Interface
         public OperationResult(bool operationResultStatus, bool uyariVar, object model, List<string> errorMessages = null)
         {
             OperationResultStatus = operationResultStatus;
-            UyariVar = uyariVar;
             Model = model;
-            ErrorMessages = errorMessages ?? new List<string>();
+            GetErrorMessagesRowsProp = errorMessages == null ? "" : string.Join(Environment.NewLine, errorMessages);
         }
 
-        public bool OperationResultStatus { get; set; }
-        public bool UyariVar { get; set; }
-        public object Model { get; set; }
-        public List<string> ErrorMessages { get; set; }
+        public bool OperationResultStatus { get; }
+        public object Model { get; }
 
         /// <summary>The error messages, one a line.</summary>
-        public string GetErrorMessagesRowsProp => string.Join(Environment.NewLine, ErrorMessages);
+        public string GetErrorMessagesRowsProp { get; }
     }
 }

@@ -20,21 +20,11 @@ namespace Velrevex.Interface
     /// <summary>Reads stored rows into memory: plain objects, no tracking, usable after the read's context is gone.</summary>
     public static class Data
     {
+        /// <summary>The rows the predicate picks, filtered in memory (it may read in-memory objects SQL cannot express).</summary>
         public static List<T> ReadRam<T>(Expression<Func<T, bool>> predicate) where T : class
         {
             using (var db = Yeni())
-            {
-                var set = db.Set<T>().AsNoTracking();
-                try
-                {
-                    return set.Where(predicate).ToList();
-                }
-                catch (NotSupportedException)
-                {
-                    // A predicate SQL cannot express (e.g. one reading in-memory objects) is run in memory.
-                    return set.AsEnumerable().Where(predicate.Compile()).ToList();
-                }
-            }
+                return db.Set<T>().AsNoTracking().AsEnumerable().Where(predicate.Compile()).ToList();
         }
 
         public static T ReadRam<T>(int id) where T : class
@@ -55,14 +45,12 @@ namespace Velrevex.Interface
     /// <summary>The front office's parameters.</summary>
     public static class OnburoParams
     {
-        public const string OnburoTarihiKodu = "ONBURO_TARIHI";
-
         /// <summary>The business date: the ONBURO_TARIHI setting (yyyy-MM-dd) when stored, else today.</summary>
         public static DateTime OnburoTarihi
         {
             get
             {
-                var ayar = Data.ReadRam<OnbParam>(x => x.Kodu == OnburoTarihiKodu && !x.Silinmis).FirstOrDefault();
+                var ayar = Data.ReadRam<OnbParam>(x => x.Kodu == "ONBURO_TARIHI" && !x.Silinmis).FirstOrDefault();
                 DateTime tarih;
                 return ayar != null && DateTime.TryParse(ayar.Deger, CultureInfo.InvariantCulture, DateTimeStyles.None, out tarih) ? tarih.Date : DateTime.Today;
             }

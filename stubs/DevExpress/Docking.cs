@@ -1,9 +1,9 @@
 // Stand-in for DevExpress.XtraBars.Docking (DockPanel, ControlContainer) and the Docking2010 flyout dialog,
 // written from the callers in src/: a dock panel is a panel on the bottom of its form; FlyoutDialog is a modal
-// borderless form over its owner showing FlyoutControl, closed when the control sets the form's DialogResult.
+// borderless form centred over its owner showing the action's Caption over FlyoutControl, closed when the
+// control sets the form's DialogResult.
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 
@@ -11,9 +11,9 @@ namespace DevExpress.XtraBars.Docking
 {
     public class DockPanelOptions
     {
-        public bool AllowFloating { get; set; } = true;
-        public bool ShowAutoHideButton { get; set; } = true;
-        public bool ShowCloseButton { get; set; } = true;
+        public bool AllowFloating { get; set; }
+        public bool ShowAutoHideButton { get; set; }
+        public bool ShowCloseButton { get; set; }
     }
 
     public class DockPanel : Panel
@@ -21,7 +21,6 @@ namespace DevExpress.XtraBars.Docking
         public DockPanel() { Dock = DockStyle.Bottom; }
         public DockPanelOptions Options { get; } = new DockPanelOptions();
         public Size OriginalSize { get; set; }
-        public Guid ID { get; set; }
     }
 
     public class ControlContainer : Panel { public ControlContainer() { Dock = DockStyle.Fill; } }
@@ -29,12 +28,12 @@ namespace DevExpress.XtraBars.Docking
 
 namespace DevExpress.XtraBars.Docking2010.Views.WindowsUI
 {
-    public enum FlyoutStyle { Default, MessageBox, Popup }
-    public class FlyoutAction { public string Caption { get; set; } public string Description { get; set; } }
+    public enum FlyoutStyle { Default }
+    public class FlyoutAction { public string Caption { get; set; } }
     public class FlyoutProperties
     {
         public int HeaderOffset { get; set; }
-        public ContentAlignment Alignment { get; set; } = ContentAlignment.MiddleCenter;
+        public ContentAlignment Alignment { get; set; }
         public FlyoutStyle Style { get; set; }
     }
 }
@@ -63,7 +62,7 @@ namespace DevExpress.XtraBars.Docking2010.Customization
         {
             var size = FlyoutControl?.Size ?? new Size(300, 100);
             if (FlyoutControl != null) { FlyoutControl.Dock = DockStyle.Fill; Controls.Add(FlyoutControl); }
-            var text = action == null ? null : string.Join(Environment.NewLine, new[] { action.Caption, action.Description }.Where(t => !string.IsNullOrEmpty(t)));
+            var text = action?.Caption;
             if (!string.IsNullOrEmpty(text))
             {
                 var header = new Label { Text = text, Dock = DockStyle.Top, AutoSize = false, BackColor = SystemColors.Control, Font = new Font(Font.FontFamily, 11f) };
@@ -72,18 +71,10 @@ namespace DevExpress.XtraBars.Docking2010.Customization
                 size.Height += header.Height;
             }
             ClientSize = size + new Size(2, 2);
-            if (owner != null)
-            {
-                var a = Properties.Alignment; var o = owner.Bounds;
-                int x = IsAny(a, ContentAlignment.TopLeft, ContentAlignment.MiddleLeft, ContentAlignment.BottomLeft) ? o.Left : IsAny(a, ContentAlignment.TopRight, ContentAlignment.MiddleRight, ContentAlignment.BottomRight) ? o.Right - Width : o.Left + (o.Width - Width) / 2;
-                int y = IsAny(a, ContentAlignment.TopLeft, ContentAlignment.TopCenter, ContentAlignment.TopRight) ? o.Top : IsAny(a, ContentAlignment.BottomLeft, ContentAlignment.BottomCenter, ContentAlignment.BottomRight) ? o.Bottom - Height : o.Top + (o.Height - Height) / 2;
-                Location = new Point(x, y);
-                return ShowDialog(owner);
-            }
-            return base.ShowDialog();
+            if (owner != null) Location = new Point(owner.Left + (owner.Width - Width) / 2, owner.Top + (owner.Height - Height) / 2);
+            return ShowDialog(owner);
         }
         protected override void OnPaint(PaintEventArgs e) { base.OnPaint(e); ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid); }
-        static bool IsAny(ContentAlignment a, params ContentAlignment[] set) => Array.IndexOf(set, a) >= 0;
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {

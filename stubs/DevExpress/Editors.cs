@@ -14,13 +14,13 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageAlignToText { None, LeftCenter, TopCenter, RightCenter, BottomCenter }
+    public enum ImageAlignToText { None, LeftCenter, TopCenter }
 
     public abstract class BaseEdit : Control
     {
         protected readonly RepositoryItem props;
         protected readonly Control inner;
-        object editValue; protected bool updating; bool writing;
+        object editValue; bool updating, writing;
         Binding yol;
 
         protected BaseEdit(RepositoryItem p, Control innerControl)
@@ -46,7 +46,6 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public bool EnterMoveNextControl { get; set; }
         public bool ReadOnly { get => props.ReadOnly; set => props.ReadOnly = value; }
-        public override string Text { get => inner.Text; set => inner.Text = value; }
 
         public object EditValue
         {
@@ -71,14 +70,7 @@ namespace DevExpress.XtraEditors
             {
                 EditValue = value;
                 if (yol != null) return;
-                var b = DataBindings["EditValue"];
-                if (b != null && value == null && b.DataSourceNullValue is DBNull)
-                {
-                    // A null goes into a nullable or reference property as null (Mono would try DBNull).
-                    var t = b.BindingManagerBase?.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true)?.PropertyType;
-                    if (t != null && (!t.IsValueType || Nullable.GetUnderlyingType(t) != null)) b.DataSourceNullValue = null;
-                }
-                try { b?.WriteValue(); } catch (Exception) { }
+                try { DataBindings["EditValue"]?.WriteValue(); } catch (Exception) { }
             }
             finally { writing = false; }
         }
@@ -182,7 +174,6 @@ namespace DevExpress.XtraEditors
             Box.PasswordChar = p.PasswordChar;
             Box.UseSystemPasswordChar = p.UseSystemPasswordChar;
             Box.TextAlign = p.Appearance.TextOptions.Horizontal;
-            if (p.Appearance.Font != null) Box.Font = p.Appearance.Font;
         }
     }
 
@@ -208,7 +199,6 @@ namespace DevExpress.XtraEditors
         }
         public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)props;
         CheckBox Box => (CheckBox)inner;
-        public bool Checked { get => Box.Checked; set => EditValue = value; }
         protected override void ShowValue(object value) => Box.Checked = value is bool b && b;
         protected override void ApplyProperties() { Box.Text = Properties.Caption; Box.AutoCheck = !props.ReadOnly; }
     }
@@ -264,9 +254,9 @@ namespace DevExpress.XtraEditors
         }
         protected override void ShowValue(object value)
         {
-            int i = 0;
-            for (int k = 1; value != null && k < Box.Items.Count && i == 0; k++) if (Equals(ValueOf((Row)Box.Items[k]), value)) i = k;
-            Box.SelectedIndex = i < Box.Items.Count ? i : -1;
+            int i = Box.Items.Count - 1;
+            while (i > 0 && (value == null || !Equals(ValueOf((Row)Box.Items[i]), value))) i--;
+            Box.SelectedIndex = i;
         }
         void DrawRow(object sender, DrawItemEventArgs e)
         {
@@ -288,7 +278,7 @@ namespace DevExpress.XtraEditors
         public LabelControl()
         {
             AutoSize = true;
-            Appearance.Changed = () => { if (Appearance.Font != null) Font = Appearance.Font; TextAlign = Appearance.TextOptions.Content; };
+            Appearance.Changed = () => { if (Appearance.Font != null) Font = Appearance.Font; };
             ImageOptions.Changed = () => Image = ImageOptions.Image;
         }
         public Utils.AppearanceObject Appearance { get; } = new Utils.AppearanceObject();
@@ -301,7 +291,7 @@ namespace DevExpress.XtraEditors
     {
         public SimpleButton()
         {
-            Appearance.Changed = () => { if (Appearance.Font != null) Font = Appearance.Font; TextAlign = Appearance.TextOptions.Content; };
+            Appearance.Changed = () => TextAlign = Appearance.TextOptions.Content;
             ImageOptions.Changed = () => { Image = ImageOptions.Image; TextImageRelation = ImageOptions.Relation; };
         }
         public Utils.AppearanceObject Appearance { get; } = new Utils.AppearanceObject();
@@ -321,13 +311,13 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public enum FormBorderEffect { Default, None, Shadow, Glow }
+    public enum FormBorderEffect { Default, Shadow }
 
     public class FormIconOptions
     {
-        readonly Form form; Icon icon;
+        readonly Form form;
         internal FormIconOptions(Form form) { this.form = form; }
-        public Icon Icon { get => icon; set { icon = value; if (value != null) form.Icon = value; } }
+        public Icon Icon { get => form.Icon; set { if (value != null) form.Icon = value; } }
     }
 
     public class XtraForm : Form

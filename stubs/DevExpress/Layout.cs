@@ -3,7 +3,6 @@
 // in a label left of its control, and applies custom height limits (MinSize/MaxSize) to the control.
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -13,19 +12,13 @@ using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraLayout.Utils
 {
-    public struct Padding
-    {
-        public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
-        public int Left { get; set; }
-        public int Right { get; set; }
-        public int Top { get; set; }
-        public int Bottom { get; set; }
-    }
+    // Not applied: the layout keeps the positions the designer gives.
+    public struct Padding { public Padding(int left, int right, int top, int bottom) { } }
 }
 
 namespace DevExpress.XtraLayout
 {
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
+    public enum SizeConstraintsType { Default, Custom }
 
     public abstract class BaseLayoutItem : Component, ISupportInitialize
     {
@@ -39,7 +32,6 @@ namespace DevExpress.XtraLayout
         public Utils.Padding Padding { get; set; }
         public bool AllowHotTrack { get; set; }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public LayoutControlGroup Parent { get; internal set; }
         protected virtual void Update() { }
         public void BeginInit() { }
         public void EndInit() => Update();
@@ -59,9 +51,8 @@ namespace DevExpress.XtraLayout
             get => control;
             set
             {
-                if (control != null) { control.ParentChanged -= Moved; control.LocationChanged -= Moved; control.SizeChanged -= Moved; }
                 control = value;
-                if (control != null) { control.ParentChanged += Moved; control.LocationChanged += Moved; control.SizeChanged += Moved; }
+                control.ParentChanged += Moved; control.LocationChanged += Moved; control.SizeChanged += Moved;
                 Update();
             }
         }
@@ -98,35 +89,20 @@ namespace DevExpress.XtraLayout
     // Placed from its control after every move, so form scaling must not move it a second time.
     class ItemLabel : Label { protected override void ScaleControl(SizeF factor, BoundsSpecified specified) { } }
 
-    public class LayoutGroupItemCollection : Collection<BaseLayoutItem>
-    {
-        readonly LayoutControlGroup group;
-        internal LayoutGroupItemCollection(LayoutControlGroup group) { this.group = group; }
-        public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) Add(i); }
-        protected override void InsertItem(int index, BaseLayoutItem item) { base.InsertItem(index, item); item.Parent = group; }
-    }
-
     public class LayoutControlGroup : BaseLayoutItem
     {
-        public LayoutControlGroup() { Items = new LayoutGroupItemCollection(this); }
-        public LayoutGroupItemCollection Items { get; }
+        public List<BaseLayoutItem> Items { get; } = new List<BaseLayoutItem>();
         public GroupStyle GroupStyle { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
         public bool AllowDrawBackground { get; set; } = true;
-        public DefaultBoolean EnableIndentsWithoutBorders { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
-        public LayoutControlItem AddItem(string text, Control control)
-        {
-            var item = new LayoutControlItem { Text = text, Control = control };
-            Items.Add(item);
-            return item;
-        }
         internal IEnumerable<BaseLayoutItem> All() => new[] { this }.Concat(Items.SelectMany(i => i is LayoutControlGroup g ? g.All() : new[] { i }));
     }
 
     public class LayoutOptionsView
     {
-        readonly LayoutControl owner; DefaultBoolean readOnly = DefaultBoolean.Default;
+        readonly LayoutControl owner; DefaultBoolean readOnly;
         internal LayoutOptionsView(LayoutControl owner) { this.owner = owner; }
         public DefaultBoolean IsReadOnly { get => readOnly; set { readOnly = value; foreach (Control c in owner.Controls) owner.ApplyReadOnly(c); } }
     }
@@ -139,7 +115,7 @@ namespace DevExpress.XtraLayout
         public LayoutControl() { OptionsView = new LayoutOptionsView(this); AutoScroll = true; }
         public LayoutControlGroup Root { get => root ?? (root = new LayoutControlGroup { Name = "Root" }); set => root = value; }
         // Every item of the layout (groups included), as in Root's tree.
-        public ReadOnlyCollection<BaseLayoutItem> Items => Root.All().ToList().AsReadOnly();
+        public IEnumerable<BaseLayoutItem> Items => Root.All();
         public LayoutOptionsView OptionsView { get; }
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         internal void ApplyReadOnly(Control c) { if (OptionsView.IsReadOnly == DefaultBoolean.True && c is BaseEdit e) e.Properties.ReadOnly = true; }
@@ -154,7 +130,7 @@ namespace DevExpress.XtraDataLayout
     public class DataLayoutControl : XtraLayout.LayoutControl
     {
         public object DataSource { get; set; }
-        public DefaultBoolean AllowGeneratingNestedGroups { get; set; } = DefaultBoolean.Default;
-        public DefaultBoolean AllowGeneratingCollectionProperties { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean AllowGeneratingNestedGroups { get; set; }
+        public DefaultBoolean AllowGeneratingCollectionProperties { get; set; }
     }
 }

@@ -2,6 +2,7 @@
 // the callers in src/: each editor's Properties; a change tells the owning editor to redraw itself.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
@@ -12,20 +13,15 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric, DateTime, RegEx, Simple }
+    public enum MaskType { None, Numeric }
     public class MaskProperties { public string EditMask { get; set; } public MaskType MaskType { get; set; } public bool UseMaskAsDisplayFormat { get; set; } }
 }
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Combo, Clear, OpenLink, Ellipsis, Glyph, Delete, Close, OK }
-    public class EditorButton
-    {
-        public EditorButton() { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
-    }
-    public class EditorButtonCollection : Collection<EditorButton> { public void AddRange(EditorButton[] b) { foreach (var x in b) Add(x); } }
+    // Not drawn: the combo drops down by itself, a look-up's first entry clears it, src/ handles no OpenLink click.
+    public enum ButtonPredefines { Combo, Clear, OpenLink }
+    public class EditorButton { public EditorButton(ButtonPredefines kind) { } }
 
     public class LookUpColumnInfo
     {
@@ -36,7 +32,6 @@ namespace DevExpress.XtraEditors.Controls
     public class LookUpColumnInfoCollection : CollectionBase
     {
         public void Add(LookUpColumnInfo c) => List.Add(c);
-        public LookUpColumnInfo this[int i] => (LookUpColumnInfo)List[i];
         public LookUpColumnInfo this[string fieldName] => InnerList.Cast<LookUpColumnInfo>().FirstOrDefault(c => c.FieldName == fieldName);
     }
 
@@ -44,10 +39,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         internal Action Changed;
         public void AddRange(ICollection items) { foreach (var x in items) Items.Add(x); Changed?.Invoke(); }
-        protected override void InsertItem(int i, object x) { base.InsertItem(i, x); Changed?.Invoke(); }
-        protected override void RemoveItem(int i) { base.RemoveItem(i); Changed?.Invoke(); }
-        protected override void SetItem(int i, object x) { base.SetItem(i, x); Changed?.Invoke(); }
-        protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(); }
     }
 }
 
@@ -60,8 +51,8 @@ namespace DevExpress.XtraEditors.Repository
         protected void OnChanged() => Changed?.Invoke();
         public bool ReadOnly { get => readOnly; set { readOnly = value; OnChanged(); } }
         public string NullText { get => nullText; set { nullText = value ?? ""; OnChanged(); } }
-        public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
-        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public DefaultBoolean AllowNullInput { get; set; }
+        public List<EditorButton> Buttons { get; } = new List<EditorButton>();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public void BeginInit() { }
         public void EndInit() => OnChanged();

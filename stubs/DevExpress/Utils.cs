@@ -7,9 +7,9 @@ using DevExpress.XtraEditors;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum GroupStyle { Inherited, Normal, Title, Light, Card }
+    public enum DefaultBoolean { Default, True, False }
+    public enum HorzAlignment { Default, Center, Far }
+    public enum GroupStyle { Inherited, Title, Light }
 
     public class AppearanceOptions { public bool UseFont { get; set; } public bool UseTextOptions { get; set; } }
 
@@ -36,6 +36,6 @@ namespace DevExpress.Utils
         internal Action Changed; Image image; ImageAlignToText align;
         public Image Image { get => image; set { image = value; Changed?.Invoke(); } }
         public ImageAlignToText ImageToTextAlignment { get => align; set { align = value; Changed?.Invoke(); } }
-        internal TextImageRelation Relation => align == ImageAlignToText.TopCenter ? TextImageRelation.ImageAboveText : align == ImageAlignToText.BottomCenter ? TextImageRelation.TextAboveImage : align == ImageAlignToText.RightCenter ? TextImageRelation.TextBeforeImage : TextImageRelation.ImageBeforeText;
+        internal TextImageRelation Relation => align == ImageAlignToText.TopCenter ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText;
     }
 }

@@ -26,7 +26,6 @@ namespace System.Management
         readonly Dictionary<string, object> properties;
         internal ManagementObject(Dictionary<string, object> properties) { this.properties = properties; }
 
-        public object GetPropertyValue(string propertyName) =>
-            properties.TryGetValue(propertyName, out var v) ? v : throw new ArgumentException("Not found: " + propertyName);
+        public object GetPropertyValue(string propertyName) => properties[propertyName];
     }
 }

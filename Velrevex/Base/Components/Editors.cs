@@ -1,18 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using System.Linq.Expressions;
+using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using Velrevex.Data.Model.Base;
 
 namespace Velrevex.Base.Components
 {
-    public class VelrevexDataLayoutControl : DataLayoutControl
-    {
-    }
-
     public class TextEditAsya : TextEdit
     {
     }
@@ -47,7 +43,7 @@ namespace Velrevex.Base.Components
 
     /// <summary>
     /// Bound to "XxxId" and given no list by its form, it lists the stored, not deleted rows of the type of the
-    /// model's property "Xxx" when shown, showing Adi (Kodu without Adi), valued by Id.
+    /// model's property "Xxx" when shown, showing Adi, valued by Id.
     /// </summary>
     public class LookUpEditAsya : LookUpEdit
     {
@@ -70,12 +66,10 @@ namespace Velrevex.Base.Components
             if (alan == null || !alan.EndsWith("Id") || alan.Length == 2) return;
             Type t = BagliOzellik.Bul(this, alan.Substring(0, alan.Length - 2))?.PropertyType;
             if (t == null || !typeof(BaseModel).IsAssignableFrom(t)) return;
-            var x = Expression.Parameter(t, "x");
-            var silinmemis = Expression.Lambda(Expression.Equal(Expression.Property(x, "Silinmis"), Expression.Constant(false)), x);
-            var oku = typeof(Interface.Data).GetMethods().First(m => m.Name == "ReadRam" && m.GetParameters()[0].ParameterType != typeof(int));
-            if (t.GetProperty("Adi") == null && t.GetProperty("Kodu") != null) Properties.DisplayMember = "Kodu";
-            Properties.DataSource = oku.MakeGenericMethod(t).Invoke(null, new object[] { silinmemis });
+            Properties.DataSource = typeof(LookUpEditAsya).GetMethod(nameof(Oku), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(t).Invoke(null, null);
         }
+
+        private static List<T> Oku<T>() where T : BaseModel => Interface.Data.ReadRam<T>(x => !x.Silinmis);
     }
 
     internal static class BagliOzellik

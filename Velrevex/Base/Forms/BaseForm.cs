@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
-using System.Data.Entity.Validation;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
@@ -120,10 +118,6 @@ namespace Velrevex.Base.Forms
                 if (AnaModel.Id == 0 && context.Entry(AnaModel).State == EntityState.Detached)
                     context.Set(ObjectContext.GetObjectType(AnaModel.GetType())).Add(AnaModel);
                 context.SaveChanges();
-            }
-            catch (DbEntityValidationException ex)
-            {
-                GenelStaticler.UserMessages.MesajVer(string.Join(Environment.NewLine, ex.EntityValidationErrors.SelectMany(x => x.ValidationErrors).Select(x => x.PropertyName + ": " + x.ErrorMessage)));
             }
             catch (Exception ex)
             {

@@ -1,15 +1,15 @@
 using System;
 using System.Windows.Forms;
+using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using Velrevex.Base.Components;
 
 namespace Velrevex.Base.Forms
 {
     /// <summary>Definition screen: the bound editors in velrevexDataLayoutControl1 over the record navigator and the buttons.</summary>
     public class BaseTanimFormOzel : BaseForm
     {
-        protected VelrevexDataLayoutControl velrevexDataLayoutControl1;
+        protected DataLayoutControl velrevexDataLayoutControl1;
         protected LayoutControlGroup layoutControlGroup1;
         protected PanelControl pcNavigation;
         protected DataNavigator ListeNavigator;
@@ -21,7 +21,7 @@ namespace Velrevex.Base.Forms
 
         private void InitializeComponent()
         {
-            velrevexDataLayoutControl1 = new VelrevexDataLayoutControl();
+            velrevexDataLayoutControl1 = new DataLayoutControl();
             layoutControlGroup1 = new LayoutControlGroup();
             pcNavigation = new PanelControl();
             ListeNavigator = new DataNavigator();

@@ -19,8 +19,6 @@ namespace Velrevex.Data.Context
     [DbConfigurationType(typeof(VelrevexDbConfiguration))]
     public class VelrevexContext : DbContext, IAsyaDBContext
     {
-        /// <summary>The app.config appSettings key of the database file's path.</summary>
-        public const string YolAnahtari = "VeritabaniYolu";
         private static readonly object kilit = new object();
         private static string yol;
 
@@ -40,7 +38,7 @@ namespace Velrevex.Data.Context
             {
                 if (yol == null)
                 {
-                    var ayar = ConfigurationManager.AppSettings[YolAnahtari];
+                    var ayar = ConfigurationManager.AppSettings["VeritabaniYolu"];
                     yol = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, string.IsNullOrWhiteSpace(ayar) ? "velrevex.db" : ayar);
                 }
                 return yol;
@@ -80,8 +78,7 @@ namespace Velrevex.Data.Context
         {
             modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
             modelBuilder.Ignore<BaseModel>();
-            foreach (var tip in typeof(BaseModel).Assembly.GetTypes().Where(t => !t.IsAbstract && t.IsSubclassOf(typeof(BaseModel))
-                && t.Namespace != null && t.Namespace.StartsWith("Velrevex.Data.Model")))
+            foreach (var tip in typeof(BaseModel).Assembly.GetTypes().Where(t => !t.IsAbstract && t.IsSubclassOf(typeof(BaseModel))))
                 modelBuilder.RegisterEntityType(tip);
         }
     }

@@ -4,7 +4,7 @@ using Velrevex.Data.Model.Base;
 
 namespace Velrevex.Data.Model.Onburo
 {
-    public enum RezervasyonDurum { Beklenen, Konaklayan, Ayrildi, Iptal }
+    public enum RezervasyonDurum { Beklenen, Konaklayan, Ayrildi }
 
     /// <summary>A front-office department (revenue code).</summary>
     public class Depkod : BaseModel

@@ -14,7 +14,7 @@ namespace Velrevex.Data.Model.Pos
     public enum PosKategoriTip { Yiyecek, Icecek, Diger }
     public enum PosMutfakDurum { Yeni, Hazir, Gonderildi, GonderilmedayaziciYok }
     public enum PosSipDetayTip { Satis, PartiliServisUcreti, YonetimIksyonu }
-    public enum PosSipAnaDurum { Bos, Dolu, HesapIstendi }
+    public enum PosSipAnaDurum { Bos, Dolu }
     public enum PosYaziciTipi { Yazici, Cancel, Mutfak, FisYaziciyaYaz }
     public enum PosDizaynTipi { MutfakSiparis, FormEditOnayi, FormIptalOnayi, Fis }
     public enum PosOdemeTipiEnum { Nakit, KrediKarti, RFRoomCharge, Diger }
@@ -23,7 +23,7 @@ namespace Velrevex.Data.Model.Pos
     public enum PosChargeTutarTipi { Yuzde, Sabit }
     public enum PosAdisyonTuru { Normal, Ikram, Iade }
     /// <summary>What happened to an order line since it was loaded; kept in memory only.</summary>
-    public enum State { Unchanged, Added, Edited, Deleted }
+    public enum State { Unchanged, Edited, Deleted }
 
     public class ChangeTrackingView
     {

@@ -14,7 +14,7 @@ namespace DevExpress.XtraReports.UserDesigner
 {
     public enum ReportCommand { SaveFile, SaveFileAs }
 
-    public enum ReportState { None, Opened, Changed, Saved }
+    public enum ReportState { None, Saved }
 
     public interface ICommandHandler
     {
@@ -30,11 +30,7 @@ namespace DevExpress.XtraReports.UserDesigner
         readonly TextBox text = new TextBox { Multiline = true, AcceptsReturn = true, AcceptsTab = true, WordWrap = false, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9) };
         XtraReport report;
 
-        public XRDesignPanel()
-        {
-            Controls.Add(text);
-            text.TextChanged += (s, e) => ReportState = ReportState.Changed;
-        }
+        public XRDesignPanel() { Controls.Add(text); }
 
         public ReportState ReportState { get; set; }
 
@@ -49,7 +45,6 @@ namespace DevExpress.XtraReports.UserDesigner
                     report?.SaveLayoutToXml(ms);
                     text.Text = Encoding.UTF8.GetString(ms.ToArray()).TrimStart('\uFEFF');
                 }
-                ReportState = ReportState.Opened;
             }
         }
 
@@ -59,7 +54,6 @@ namespace DevExpress.XtraReports.UserDesigner
         {
             try { report.LoadLayoutFromXml(new MemoryStream(Encoding.UTF8.GetBytes(text.Text)), true); }
             catch (Exception ex) { MessageBox.Show(this, ex.Message, "Layout"); return; }
-            ReportState = ReportState.Changed;
             foreach (var h in handlers)
             {
                 bool next = true;

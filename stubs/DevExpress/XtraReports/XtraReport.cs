@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraReports (DevExpress.XtraReports.UI: XtraReport, Band, DetailReportBand),
+// Stand-in for DevExpress XtraReports (DevExpress.XtraReports.UI: XtraReport, DetailReportBand),
 // written from its callers in src/. It prints plain text lines through System.Drawing.Printing.
 // Layout XML (the stand-in's own format; sections print in document order):
 //   <Report Font="Courier New" FontSize="9">               attributes optional (these are the defaults)
@@ -25,15 +25,13 @@ using System.Xml.Linq;
 
 namespace DevExpress.XtraReports.UI
 {
-    public class Band { public string Name { get; set; } }
-
-    public class DetailReportBand : Band
+    public class DetailReportBand
     {
-        internal XElement Element;
+        internal XElement Element; internal string Name;
         public object DataSource { get; set; }
     }
 
-    public class BandCollection : List<Band> { public Band this[string name] => Find(b => b.Name == name); }
+    public class BandCollection : List<DetailReportBand> { public DetailReportBand this[string name] => Find(b => b.Name == name); }
 
     public class SaveComponentsEventArgs : EventArgs { }
 
@@ -56,7 +54,7 @@ namespace DevExpress.XtraReports.UI
             var root = XElement.Load(stream);
             if (root.Name != "Report") throw new FormatException("The layout's root element must be <Report>.");
             var bands = root.Descendants("DetailReport").Select(e => new DetailReportBand
-            { Element = e, Name = (string)e.Attribute("Name"), DataSource = (Bands[(string)e.Attribute("Name")] as DetailReportBand)?.DataSource }).ToList();
+            { Element = e, Name = (string)e.Attribute("Name"), DataSource = Bands[(string)e.Attribute("Name")]?.DataSource }).ToList();
             layout = root;
             Bands.Clear();
             Bands.AddRange(bands);
@@ -105,7 +103,7 @@ namespace DevExpress.XtraReports.UI
                     case "Header": case "Footer": Emit(e, rows.FirstOrDefault(), lines); break;
                     case "Detail": foreach (var row in rows) Emit(e, row, lines); break;
                     case "DetailReport":
-                        var items = Rows(Bands.OfType<DetailReportBand>().FirstOrDefault(b => b.Element == e)?.DataSource);
+                        var items = Rows(Bands.Find(b => b.Element == e)?.DataSource);
                         var member = (string)e.Attribute("DataMember");
                         Render(e, string.IsNullOrEmpty(member) ? items : items.SelectMany(i => Rows(Value(i, member))).ToList(), lines);
                         break;

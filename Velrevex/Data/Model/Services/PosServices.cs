@@ -33,6 +33,12 @@ namespace Velrevex.Data.Model.Services.POSServices
         public int Complete() => GetContext.SaveChanges();
 
         internal static OperationResult Hata(string mesaj) => new OperationResult(false, false, null, new List<string> { mesaj });
+
+        /// <summary>The orders with their lines (product, sub-category), payments (type), bills, table (department), waiter and folio.</summary>
+        internal static IQueryable<PosSipAna> Siparisler(DbContext context) => context.Set<PosSipAna>()
+            .Include(x => x.PosSipDetaylar.Select(d => d.PosSatKod.PosAltKategoriler))
+            .Include(x => x.PosOdemeler.Select(o => o.PosOdemeTipi)).Include(x => x.PosAdisyonlar)
+            .Include(x => x.PosMasa.PosDep).Include(x => x.PosGarson).Include(x => x.Folio);
     }
 
     public class PosYaziciBaglantiService
@@ -58,12 +64,8 @@ namespace Velrevex.Data.Model.Services.POSServices
         public List<PosDepRegisterView> GetPosDepListForRegister(DateTime from, DateTime to)
         {
             DateTime bas = from.Date, son = to.Date.AddDays(1);
-            var siparisler = _context.Set<PosSipAna>()
-                .Include(x => x.PosMasa.PosDep).Include(x => x.PosGarson).Include(x => x.Folio)
-                .Include(x => x.PosSipDetaylar.Select(d => d.PosSatKod.PosAltKategoriler))
-                .Include(x => x.PosOdemeler.Select(o => o.PosOdemeTipi))
-                .Where(x => !x.Silinmis && x.Tarih >= bas && x.Tarih < son && x.PosMasaId != null)
-                .OrderBy(x => x.FisNo).ToList();
+            var siparisler = PosCommonWorks.Siparisler(_context)
+                .Where(x => !x.Silinmis && x.Tarih >= bas && x.Tarih < son && x.PosMasaId != null).OrderBy(x => x.FisNo).ToList();
             siparisler.ForEach(x => x.FillNotMappedFields());
             return _context.Set<PosDep>().Where(x => !x.Silinmis).OrderBy(x => x.Kodu).ToList().Select(dep =>
             {
@@ -153,15 +155,11 @@ namespace Velrevex.Data.Model.Services.POSServices
             return _context.Set<PosSipAna>().Where(predicate);
         }
 
-        /// <summary>The order with its lines (product, sub-category), payments, bills, table, department, waiter
-        /// and folio loaded and its unmapped fields filled; PosSipAna is null when there is no such order.</summary>
+        /// <summary>The order with its lines, payments, bills, table, department, waiter and folio loaded and its
+        /// unmapped fields filled; PosSipAna is null when there is no such order.</summary>
         public PosSipAnaView CreateModel(int id)
         {
-            var siparis = _context.Set<PosSipAna>()
-                .Include(x => x.PosSipDetaylar.Select(d => d.PosSatKod.PosAltKategoriler))
-                .Include(x => x.PosOdemeler.Select(o => o.PosOdemeTipi)).Include(x => x.PosAdisyonlar)
-                .Include(x => x.PosMasa.PosDep).Include(x => x.PosGarson).Include(x => x.Folio)
-                .FirstOrDefault(x => x.Id == id);
+            var siparis = PosCommonWorks.Siparisler(_context).FirstOrDefault(x => x.Id == id);
             siparis?.FillNotMappedFields();
             return new PosSipAnaView { PosSipAna = siparis };
         }
