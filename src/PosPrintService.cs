@@ -365,8 +365,8 @@ namespace Velrevex.Pos
 
 		/// <summary>
 		/// A design with detail bands named "band1" and "band2" gets order lines and payments in
-		/// separate bands. A design with neither gets the lines bound to the report itself. Lines
-		/// of type YonetimIksyonu are left off the receipt either way.
+		/// separate bands. A design with neither gets the lines bound to the report itself. Deleted
+		/// lines and lines of type YonetimIksyonu are left off the receipt either way.
 		/// </summary>
 		public void SetXtraReportDataSourceForPrintReceipt( XtraReport xtraReport,PosSipAnaView posSipAnaView)
 		{
@@ -376,7 +376,7 @@ namespace Velrevex.Pos
 			var detailoder = xtraReport.Bands["band2"] as DetailReportBand;
 			if (detailReport == null&& detailoder==null)
 			{
-				xtraReport.DataSource = posSipAnaView.PosSipAna.PosSipDetaylar.Where(x => x.PosSipDetayTip != PosSipDetayTip.YonetimIksyonu).ToList();
+				xtraReport.DataSource = posSipAnaView.PosSipAna.PosSipDetaylar.Where(x => !x.Silinmis && x.PosSipDetayTip != PosSipDetayTip.YonetimIksyonu).ToList();
 			}
 			else
 			{
@@ -386,7 +386,7 @@ namespace Velrevex.Pos
 				{
 					new PosSipDetaylarPrintDataSource
 					{
-						PosSipDetaylar = posSipAnaView.PosSipAna.PosSipDetaylar.Where(x => x.PosSipDetayTip != PosSipDetayTip.YonetimIksyonu).ToList()
+						PosSipDetaylar = posSipAnaView.PosSipAna.PosSipDetaylar.Where(x => !x.Silinmis && x.PosSipDetayTip != PosSipDetayTip.YonetimIksyonu).ToList()
 					}
 				};
 

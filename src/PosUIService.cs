@@ -105,8 +105,9 @@ namespace Velrevex.Pos
                         if (AnaModel.Silinmis && AnaModel.PosSipAnaMasaDurum == PosSipAnaDurum.Bos)
                         {
                             // When the whole order is voided, the lines already sent to the kitchen
-                            // (Gonderildi) or marked Hazir get a cancel ticket.
-                            cancelList.AddRange(AnaModel.PosSipDetaylar.Where(x => (x.PosMutfakDurum == PosMutfakDurum.Hazir || x.PosMutfakDurum == PosMutfakDurum.Gonderildi) && x.PosSipDetayTip != PosSipDetayTip.PartiliServisUcreti && x.PosSatKod.Kodu != "989898"));
+                            // (Gonderildi) or marked Hazir get a cancel ticket, unless deleted (and
+                            // cancelled) before.
+                            cancelList.AddRange(AnaModel.PosSipDetaylar.Where(x => !x.Silinmis && (x.PosMutfakDurum == PosMutfakDurum.Hazir || x.PosMutfakDurum == PosMutfakDurum.Gonderildi) && x.PosSipDetayTip != PosSipDetayTip.PartiliServisUcreti && x.PosSatKod.Kodu != "989898"));
                             PosPrintService cancelPrintService = new PosPrintService();
                             cancelPrintService.CancelPrint(cancelList);
 

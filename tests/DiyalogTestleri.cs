@@ -41,10 +41,14 @@ namespace Velrevex.Pos.Tests
             Assert.Equal(DialogResult.OK, sonuc);
         }
 
-        [Fact]
-        public void J11_UrunSil_satiri_cagiranin_contextinde_siler_base_kaydetmez()
+        [Theory]
+        [InlineData(PosMutfakDurum.Yeni)]
+        [InlineData(PosMutfakDurum.Gonderildi)]
+        public void J11_UrunSil_satiri_cagiranin_contextinde_siler_base_kaydetmez(PosMutfakDurum durum)
         {
             var s = Kur();
+            bool gonderildi = durum == PosMutfakDurum.Gonderildi;
+            Degistir<PosSipDetay>(s.Siparis.PosSipDetaylar.Single(x => x.PosSatKodId == s.Kofte.Id).Id, x => x.PosMutfakDurum = durum);
             using (var ctx = new VelrevexContext())
             {
                 var siparis = Yukle(ctx, s.Siparis.Id);
@@ -62,10 +66,11 @@ namespace Velrevex.Pos.Tests
                 Assert.Equal(("KOF", "Kofte", DialogResult.OK), (kod, ad, sonuc));
                 Assert.Empty(m.Mesajlar);
                 Assert.False(Oku<PosSipDetay>().Single(x => x.Id == kofte.Id).Silinmis);
-                Assert.Equal(State.Deleted, kofte.ChangeTrackingView.DirectlyChangeState);
+                // A line the kitchen never got is dropped; a sent one is marked for its cancel slip.
+                Assert.Equal((gonderildi ? State.Deleted : State.Unchanged, gonderildi), (kofte.ChangeTrackingView.DirectlyChangeState, siparis.PosSipDetaylar.Contains(kofte)));
                 ctx.SaveChanges();
             }
-            Assert.True(Oku<PosSipDetay>().Single(x => x.PosSatKodId == s.Kofte.Id).Silinmis);
+            Assert.Equal(gonderildi ? new[] { true } : new bool[0], Oku<PosSipDetay>().Where(x => x.PosSatKodId == s.Kofte.Id).Select(x => x.Silinmis));
             Assert.Equal(80, Oku<PosSipAna>().Single().SipNetfiyat);
         }
 

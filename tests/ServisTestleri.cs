@@ -27,16 +27,22 @@ namespace Velrevex.Pos.Tests
         public void J16_SaveAndPrint_yeni_satirlari_mutfaga_yazar_durumlari_saklar()
         {
             var s = Kur();
+            var once = Pdf.Simdi();
             using (var ctx = new VelrevexContext())
             {
                 var siparis = Yukle(ctx, s.Siparis.Id);
                 siparis.KisiSayisi = 4;
+                // Pilav, deleted before it reached the kitchen, gets neither a kitchen nor a cancel slip.
+                new PosCommonWorks(ctx).PosSipDetayService.IUrunSilRunOperation(siparis.PosSipDetaylar.Single(x => x.PosSatKodId == s.Pilav.Id), null);
                 var r = new PosUIService(ctx).SaveAndPrintOperation(siparis, false);
                 Assert.True(r.OperationResultStatus, r.GetErrorMessagesRowsProp);
             }
+            var mutfak = Pdf.Bekle(once, "MUTFAK-" + s.FisNo);
+            Assert.True(mutfak.Contains("Kofte") && !mutfak.Contains("Pilav"), mutfak);
             Assert.Equal(4, Oku<PosSipAna>().Single().KisiSayisi);
-            Assert.Equal(new[] { PosMutfakDurum.Gonderildi, PosMutfakDurum.Gonderildi, PosMutfakDurum.GonderilmedayaziciYok, PosMutfakDurum.Hazir },
-                new[] { s.Kofte, s.Pilav, s.Ayran, s.Soda }.Select(Durum).ToArray());
+            Assert.Equal(new[] { PosMutfakDurum.Gonderildi, PosMutfakDurum.GonderilmedayaziciYok, PosMutfakDurum.Hazir },
+                new[] { s.Kofte, s.Ayran, s.Soda }.Select(Durum).ToArray());
+            Assert.DoesNotContain(Oku<PosSipDetay>(), x => x.PosSatKodId == s.Pilav.Id);
         }
 
         [Theory]
@@ -73,6 +79,7 @@ namespace Velrevex.Pos.Tests
                 var satir = siparis.PosSipDetaylar.ToDictionary(x => x.PosSatKod.Adi);
                 foreach (var x in satir.Values) x.PosMutfakDurum = PosMutfakDurum.Gonderildi;
                 satir["Kofte"].ChangeTrackingView.DirectlyChangeState = State.Edited;
+                satir["Pilav"].Silinmis = true;
                 satir["Pilav"].ChangeTrackingView.DirectlyChangeState = State.Deleted;
                 var once = Pdf.Simdi();
                 Assert.True(new PosUIService(ctx).SaveAndPrintOperation(siparis, false).OperationResultStatus);
@@ -81,9 +88,10 @@ namespace Velrevex.Pos.Tests
                 Assert.True(duzeltme.Contains("Kofte") && !duzeltme.Contains("Pilav"), duzeltme);
                 Assert.True(iptal.Contains("Pilav") && !iptal.Contains("Kofte"), iptal);
 
-                // Voiding the whole order: cancel slips for the lines already sent, not for those never sent.
+                // Voiding the whole order: cancel slips for the lines already sent, not for those never sent
+                // (a new Pilav) nor for those cancelled before (the deleted Pilav).
                 foreach (var x in satir.Values) x.ChangeTrackingView.DirectlyChangeState = State.Unchanged;
-                satir["Pilav"].PosMutfakDurum = PosMutfakDurum.GonderilmedayaziciYok;
+                siparis.PosSipDetaylar.Add(new PosSipDetay { PosSatKod = satir["Pilav"].PosSatKod, Miktar = 3, PosMutfakDurum = PosMutfakDurum.GonderilmedayaziciYok });
                 siparis.Silinmis = true;
                 siparis.PosSipAnaMasaDurum = PosSipAnaDurum.Bos;
                 once = Pdf.Simdi();
@@ -177,6 +185,7 @@ namespace Velrevex.Pos.Tests
         {
             var s = Kur();
             Degistir<PosSipDetay>(s.Siparis.PosSipDetaylar.Single(x => x.PosSatKodId == s.Soda.Id).Id, x => x.PosSipDetayTip = PosSipDetayTip.YonetimIksyonu);
+            Degistir<PosSipDetay>(s.Siparis.PosSipDetaylar.Single(x => x.PosSatKodId == s.Pilav.Id).Id, x => x.Silinmis = true);
             Ekle(new PosOdemeler { PosSipAnaId = s.Siparis.Id, PosOdemeTipiId = s.Nakit.Id, Tutar = 100 });
             var once = Pdf.Simdi();
             using (var ctx = new VelrevexContext())
@@ -185,7 +194,7 @@ namespace Velrevex.Pos.Tests
             foreach (var parca in new[] { "Kofte " + 200.0.ToString("N2"), "Ayran " + 20.0.ToString("N2"), "TOPLAM " + 280.0.ToString("N2"),
                 "Nakit " + 100.0.ToString("N2"), "BAKIYE " + 180.0.ToString("N2") })
                 Assert.True(fis.Contains(parca), parca + " yok: " + fis);
-            Assert.DoesNotContain("Soda", fis);
+            Assert.True(!fis.Contains("Soda") && !fis.Contains("Pilav"), fis);
         }
 
         [Fact]

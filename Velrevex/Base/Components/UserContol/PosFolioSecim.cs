@@ -53,9 +53,9 @@ namespace Velrevex.Base.Components.UserContol
         {
             base.OnLayout(e);
             var r = DisplayRectangle;
-            araBtn.SetBounds(r.Right - 80, r.Top + 2, 78, aramaText.PreferredHeight);
+            araBtn.SetBounds(r.Right - 80, r.Top + 2, 78, 28);
             aramaText.SetBounds(r.Left + 2, r.Top + 2, r.Width - 88, aramaText.PreferredHeight);
-            liste.SetBounds(r.Left + 2, aramaText.Bottom + 4, r.Width - 4, r.Bottom - aramaText.Bottom - 6);
+            liste.SetBounds(r.Left + 2, araBtn.Bottom + 4, r.Width - 4, r.Bottom - araBtn.Bottom - 6);
         }
     }
 }

@@ -86,9 +86,9 @@ namespace Velrevex.Data.Model.Services.POSServices
         private readonly DbContext _context;
         public PosSipDetayService(DbContext context) { _context = context; }
 
-        /// <summary>Deletes an order line in the context of param "Context" (else this service's): a stored line is
-        /// marked Silinmis with ChangeTrackingView Deleted, a line not yet stored is dropped; the order's totals
-        /// lose the line's amounts. Does not save.</summary>
+        /// <summary>Deletes an order line in the context of param "Context" (else this service's): a line not yet
+        /// stored or not yet sent to the kitchen (PosMutfakDurum Yeni) is dropped, any other is marked Silinmis with
+        /// ChangeTrackingView Deleted; the order's totals lose the line's amounts. Does not save.</summary>
         public OperationResult IUrunSilRunOperation(PosSipDetay posSipDetay, IAsyaParam parametreler)
         {
             var context = parametreler?.GetParam("Context") as DbContext ?? _context;
@@ -106,7 +106,7 @@ namespace Velrevex.Data.Model.Services.POSServices
                 siparis.SipToplamFiyat -= satir.ToplamFiyat;
                 siparis.SipNetfiyat -= satir.NetFiyat;
             }
-            if (durum == EntityState.Added)
+            if (durum == EntityState.Added || satir.PosMutfakDurum == PosMutfakDurum.Yeni)
             {
                 siparis?.PosSipDetaylar.Remove(satir);
                 context.Set<PosSipDetay>().Remove(satir);
