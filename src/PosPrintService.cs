@@ -95,8 +95,9 @@ namespace Velrevex.Pos
             List<string> printerNames = new List<string>();
             // Only the printer names are kept. The match below is an exact, case-sensitive string
             // comparison against the report's PrinterName.
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * from Win32_Printer");
-            foreach (ManagementObject printer in searcher.Get())
+            using ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * from Win32_Printer");
+            using ManagementObjectCollection printers = searcher.Get();
+            foreach (ManagementObject printer in printers)
             {
                     var name = printer.GetPropertyValue("Name");
                     var status = printer.GetPropertyValue("Status");
@@ -146,11 +147,12 @@ namespace Velrevex.Pos
 			{
 				FontSize = Convert.ToInt32(tConfiguration.Deger);
 			}
-			printFont = new Font("Courier New", FontSize);
-			PrintDocument pd = new PrintDocument();
-
-			pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
-			pd.Print();
+			using (printFont = new Font("Courier New", FontSize))
+			using (PrintDocument pd = new PrintDocument())
+			{
+				pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
+				pd.Print();
+			}
 		}
 		/// <summary>
 		/// A null value gives an empty string. A longer value keeps maxChars characters plus "...".
@@ -365,8 +367,9 @@ namespace Velrevex.Pos
 
 		/// <summary>
 		/// A design with detail bands named "band1" and "band2" gets order lines and payments in
-		/// separate bands. A design with neither gets the lines bound to the report itself. Deleted
-		/// lines and lines of type YonetimIksyonu are left off the receipt either way.
+		/// separate bands; a design with only one of them fills that one. A design with neither gets
+		/// the lines bound to the report itself. Deleted lines and lines of type YonetimIksyonu are
+		/// left off the receipt either way.
 		/// </summary>
 		public void SetXtraReportDataSourceForPrintReceipt( XtraReport xtraReport,PosSipAnaView posSipAnaView)
 		{
@@ -382,21 +385,23 @@ namespace Velrevex.Pos
 			{
 				// The lines are wrapped in a one-item list, so the detail band runs once and the
 				// nested list supplies the rows.
-				detailReport.DataSource = new List<PosSipDetaylarPrintDataSource>
-				{
-					new PosSipDetaylarPrintDataSource
+				if (detailReport != null)
+					detailReport.DataSource = new List<PosSipDetaylarPrintDataSource>
 					{
-						PosSipDetaylar = posSipAnaView.PosSipAna.PosSipDetaylar.Where(x => !x.Silinmis && x.PosSipDetayTip != PosSipDetayTip.YonetimIksyonu).ToList()
-					}
-				};
+						new PosSipDetaylarPrintDataSource
+						{
+							PosSipDetaylar = posSipAnaView.PosSipAna.PosSipDetaylar.Where(x => !x.Silinmis && x.PosSipDetayTip != PosSipDetayTip.YonetimIksyonu).ToList()
+						}
+					};
 
-				detailoder.DataSource = new List<PosOdemelerPrintDataSource>
-				{
-					new PosOdemelerPrintDataSource
+				if (detailoder != null)
+					detailoder.DataSource = new List<PosOdemelerPrintDataSource>
 					{
-                       PosOdemeler=posSipAnaView.PosSipAna.PosOdemeler.ToList()
-					}
-				};
+						new PosOdemelerPrintDataSource
+						{
+							PosOdemeler=posSipAnaView.PosSipAna.PosOdemeler.ToList()
+						}
+					};
 			}
 		}
 

@@ -117,10 +117,10 @@ namespace Velrevex.Pos
                             if (AnaModel.PosSipDetaylar.Count(x => x.PosMutfakDurum == PosMutfakDurum.Yeni && x.PosSipDetayTip != PosSipDetayTip.PartiliServisUcreti && x.PosSatKod.Kodu != "989898") > 0)
                             {
                                 PosPrintService kitchenPrintService = new PosPrintService();
-                                kitchenPrintService.KitchenPrint(AnaModel.PosSipDetaylar.Where(x => x.PosMutfakDurum == PosMutfakDurum.Yeni && x.PosSatKod.Kodu != "989898").ToList());
+                                kitchenPrintService.KitchenPrint(AnaModel.PosSipDetaylar.Where(x => x.PosMutfakDurum == PosMutfakDurum.Yeni && x.PosSipDetayTip != PosSipDetayTip.PartiliServisUcreti && x.PosSatKod.Kodu != "989898").ToList());
                                 // The print marks its lines Gonderildi or GonderilmedayaziciYok; lines it
                                 // left Yeni are marked Hazir, so the next save does not print them again.
-                                // PartiliServisUcreti lines stay Yeni.
+                                // PartiliServisUcreti lines never go to the kitchen and stay Yeni.
                                 AnaModel.PosSipDetaylar.Where(x => x.PosMutfakDurum == PosMutfakDurum.Yeni && x.PosSipDetayTip != PosSipDetayTip.PartiliServisUcreti).ToList().ForEach(x => x.PosMutfakDurum = PosMutfakDurum.Hazir);
                             }
                             // Edit and cancel tickets come from each line's own change-tracking

@@ -167,7 +167,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J14_Selection_minimumun_altini_uyarip_temizler_minimumu_kabul_eder()
+        public void J14_Selection_sinir_disini_uyarip_temizler_minimumu_kabul_eder()
         {
             var deger = new ReturnValue(5);
             var sonuc = DialogResult.None;
@@ -175,6 +175,7 @@ namespace Velrevex.Pos.Tests
             double araDeger = 0;
             var m = new Modal()
                 .Adim<FrmSelection>(f => { f.Tikla("tus0"); f.Tikla("saveBtn"); })
+                .Adim<FrmSelection>(f => { foreach (var t in new[] { "tus1", "tus0", "tus0", "tus0", "saveBtn" }) f.Tikla(t); })
                 .Adim<FrmSelection>(f =>
                 {
                     ekran = f.Bul<TextBox>("ekran").Text;
@@ -184,7 +185,7 @@ namespace Velrevex.Pos.Tests
                 });
             using (var form = new FrmSelection("Miktar", "Kofte", deger, 1, 999))
                 m.Calistir(() => sonuc = form.ShowDialog());
-            Assert.Equal(new[] { "Lütfen Geçerli Miktar Giriniz" }, m.Mesajlar);
+            Assert.Equal(new[] { "Lütfen Geçerli Miktar Giriniz", "Lütfen Geçerli Miktar Giriniz" }, m.Mesajlar);
             Assert.Equal(("", 5.0), (ekran, araDeger));
             Assert.Equal((DialogResult.OK, 1.0), (sonuc, deger.Value));
         }

@@ -27,6 +27,9 @@ namespace Velrevex.Pos.Tests
         public void J16_SaveAndPrint_yeni_satirlari_mutfaga_yazar_durumlari_saklar()
         {
             var s = Kur();
+            // A service-charge line on a food product never goes to the kitchen.
+            var servis = Ekle(new PosSatKod { Kodu = "SRV", Adi = "Servis", PosAltKategorilerId = s.AnaYemek.Id });
+            Ekle(new PosSipDetay { PosSipAnaId = s.Siparis.Id, PosSatKodId = servis.Id, Miktar = 1, PosSipDetayTip = PosSipDetayTip.PartiliServisUcreti });
             var once = Pdf.Simdi();
             using (var ctx = new VelrevexContext())
             {
@@ -38,10 +41,10 @@ namespace Velrevex.Pos.Tests
                 Assert.True(r.OperationResultStatus, r.GetErrorMessagesRowsProp);
             }
             var mutfak = Pdf.Bekle(once, "MUTFAK-" + s.FisNo);
-            Assert.True(mutfak.Contains("Kofte") && !mutfak.Contains("Pilav"), mutfak);
+            Assert.True(mutfak.Contains("Kofte") && !mutfak.Contains("Pilav") && !mutfak.Contains("Servis"), mutfak);
             Assert.Equal(4, Oku<PosSipAna>().Single().KisiSayisi);
-            Assert.Equal(new[] { PosMutfakDurum.Gonderildi, PosMutfakDurum.GonderilmedayaziciYok, PosMutfakDurum.Hazir },
-                new[] { s.Kofte, s.Ayran, s.Soda }.Select(Durum).ToArray());
+            Assert.Equal(new[] { PosMutfakDurum.Gonderildi, PosMutfakDurum.GonderilmedayaziciYok, PosMutfakDurum.Hazir, PosMutfakDurum.Yeni },
+                new[] { s.Kofte, s.Ayran, s.Soda, servis }.Select(Durum).ToArray());
             Assert.DoesNotContain(Oku<PosSipDetay>(), x => x.PosSatKodId == s.Pilav.Id);
         }
 
@@ -195,6 +198,14 @@ namespace Velrevex.Pos.Tests
                 "Nakit " + 100.0.ToString("N2"), "BAKIYE " + 180.0.ToString("N2") })
                 Assert.True(fis.Contains(parca), parca + " yok: " + fis);
             Assert.True(!fis.Contains("Soda") && !fis.Contains("Pilav"), fis);
+
+            // A design with only the lines' band prints those.
+            Degistir<PosYaziciDizayn>(Oku<PosYaziciDizayn>().Single(x => x.Kodu == "FIS").Id, d => d.DizaynXml =
+                "<Report><DetailReport Name=\"band1\" DataMember=\"PosSipDetaylar\"><Header><Line>TEK-{PosSipAna.FisNo}</Line></Header><Detail><Line>{PosSatKod.Adi}</Line></Detail></DetailReport></Report>");
+            once = Pdf.Simdi();
+            using (var ctx = new VelrevexContext())
+                new PosPrintService(new PosCommonWorks(ctx)).ReceiptPrint(new PosSipAnaView { PosSipAna = Yukle(ctx, s.Siparis.Id) });
+            Assert.Contains("Kofte", Pdf.Bekle(once, "TEK-" + s.FisNo));
         }
 
         [Fact]

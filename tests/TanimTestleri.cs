@@ -157,6 +157,12 @@ namespace Velrevex.Pos.Tests
             var b = Oku<PosDepBaglanti>().Single();
             Assert.Equal(((int?)s.Dep.Id, (int?)kdv.Id, (int?)gelir.Id, (int?)indirim.Id, PosKategoriTip.Icecek, (int?)s.Icecek.Id, (int?)s.Ayran.Id),
                 (b.PosDepId, b.PosKdvTipiId, b.DepkodId, b.DepkodIndirimId, b.PosKategoriTip, b.PosAltKategorilerId, b.PosSatKodId));
+            // The base form's read hook loads a stored link into an open form.
+            using (var f = Ac(new FrmPosDepBaglanti(Link<PosDepBaglanti>())))
+            {
+                f.baseentityoku(Link<PosDepBaglanti>(b.Id));
+                Assert.Equal(s.Ayran.Id, f.Deger("PosSatKodIdLookUpEditAsya"));
+            }
         }
 
         [Fact]
@@ -186,6 +192,11 @@ namespace Velrevex.Pos.Tests
             var d2 = Oku<PosYaziciDizayn>().Single(x => x.Id == dizayn.Id);
             Assert.Equal("Yeni ad", d2.Adi);
             Assert.Contains("YENI-DIZAYN", d2.DizaynXml);
+            using (var f = Ac(new FrmPosYaziciDizayn(Link<PosYaziciDizayn>())))
+            {
+                f.baseentityoku(Link<PosYaziciDizayn>(dizayn.Id));
+                Assert.Equal("Yeni ad", f.Deger("AdiTextEdit"));
+            }
         }
 
         /// <summary>LookUpEditAsya bound to "XxxId" lists the stored, not deleted Xxx rows; ComboBoxEditAsya offers its enum's members.</summary>

@@ -42,9 +42,9 @@ namespace Velrevex.Pos.OperationForms
         void SaveBtn_Click(object sender , EventArgs e)
         {
             double val = keyboardUC1.GetText;
-            // Only values strictly below the minimum are rejected: with a minimum of 1, entering 1
-            // is accepted and 0.5 is not.
-            if(val < _minValue)
+            // Only values outside the minimum and maximum are rejected: with a minimum of 1,
+            // entering 1 is accepted and 0.5 is not; a value above the maximum is not either.
+            if(val < _minValue || val > _maxValue)
             {
                 Velrevex.Interface.GenelStaticler.UserMessages.MesajVer("Lütfen Geçerli Miktar Giriniz");
                 keyboardUC1.Clear();

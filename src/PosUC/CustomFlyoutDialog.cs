@@ -29,12 +29,15 @@ namespace Velrevex.Pos.PosUC
         }
 
         /// <summary>
-        /// Blocks until the dialog closes and returns the result it closed with.
+        /// Blocks until the dialog closes and returns the result it closed with. The dialog is
+        /// disposed then; the caller's control is taken out of it first and stays usable.
         /// </summary>
         public static DialogResult ShowForm(Form owner, FlyoutAction action, Control control)
         {
-            CustomFlyoutDialog flyout = new CustomFlyoutDialog(owner, action, control);
-            return flyout.ShowDialog();
+            using CustomFlyoutDialog flyout = new CustomFlyoutDialog(owner, action, control);
+            DialogResult sonuc = flyout.ShowDialog();
+            control?.Parent?.Controls.Remove(control);
+            return sonuc;
         }
     }
 }

@@ -89,14 +89,15 @@ namespace Velrevex.Pos.Tanimlamalar
         }
         private void KullaniciIdLookUpEditAsya_EditValueChanged(object sender, EventArgs e)
         {
-            // On a new waiter, the user fields are locked once a user is picked, because the
-            // placeholder they edit is discarded on save.
-            if (data.Id == 0 && KullaniciIdLookUpEditAsya.EditValue != null)
+            // On a new waiter, the user fields are locked while a user is picked, because the
+            // placeholder they edit is discarded on save; clearing the pick unlocks them.
+            if (data.Id == 0)
             {
-                KullaniciMusteriAdTextEdit.ReadOnly = true;
-                KullaniciMusteriSoyadiTextEdit.ReadOnly = true;
-                KullaniciKoduTextEdit.ReadOnly = true;
-                KullaniciSifreTextEdit.ReadOnly = true;
+                bool secili = KullaniciIdLookUpEditAsya.EditValue != null;
+                KullaniciMusteriAdTextEdit.ReadOnly = secili;
+                KullaniciMusteriSoyadiTextEdit.ReadOnly = secili;
+                KullaniciKoduTextEdit.ReadOnly = secili;
+                KullaniciSifreTextEdit.ReadOnly = secili;
 
             }
         }

@@ -73,7 +73,7 @@ namespace Velrevex.Pos.Tanimlamalar
 
             using (MemoryStream ms = new MemoryStream())
             {
-                xtraReport.SaveLayoutToXml(ms);
+                _gelen.WriteTo(ms);
                 string yazilanyazi = Encoding.UTF8.GetString(ms.ToArray());
                 _form.DizaynXml = yazilanyazi.TrimStart('\uFEFF');
             }
@@ -87,7 +87,7 @@ namespace Velrevex.Pos.Tanimlamalar
             xtraReport.PageSize = new System.Drawing.Size(320, 500);
 
             XRDesignMdiController mdiController;
-            XRDesignForm designForm = new XRDesignForm();
+            using XRDesignForm designForm = new XRDesignForm();
             mdiController = designForm.DesignMdiController;
             // Subscribed before OpenReport so the save handler is in place when the panel loads.
             mdiController.DesignPanelLoaded += (s, er) => mdiController_DesignPanelLoaded(s, er, false);
@@ -147,7 +147,7 @@ namespace Velrevex.Pos.Tanimlamalar
 
         public override void baseentityoku(LinkIViewModel entity)
         {
-            base.baseentityoku2<PosDep>(entity);
+            base.baseentityoku2<PosYaziciDizayn>(entity);
         }
 
         public override void BasedenView()

@@ -6,19 +6,26 @@ using System.Linq;
 
 namespace System.Management
 {
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : ComponentModel.Component
     {
         readonly string query;
         public ManagementObjectSearcher(string queryString) { query = queryString; }
 
-        public IEnumerable<ManagementObject> Get()
+        public ManagementObjectCollection Get()
         {
             if (!string.Equals(query?.Trim(), "SELECT * from Win32_Printer", StringComparison.OrdinalIgnoreCase))
                 throw new NotSupportedException("Only SELECT * from Win32_Printer is supported: " + query);
             var defaultName = new PrinterSettings().PrinterName;
-            return PrinterSettings.InstalledPrinters.Cast<string>().Select(n => new ManagementObject(new Dictionary<string, object>
-                { ["Name"] = n, ["Status"] = "OK", ["Default"] = n == defaultName, ["Network"] = false })).ToList();
+            return new ManagementObjectCollection(PrinterSettings.InstalledPrinters.Cast<string>().Select(n => new ManagementObject(new Dictionary<string, object>
+                { ["Name"] = n, ["Status"] = "OK", ["Default"] = n == defaultName, ["Network"] = false })));
         }
+    }
+
+    public class ManagementObjectCollection : List<ManagementObject>, IDisposable
+    {
+        internal ManagementObjectCollection(IEnumerable<ManagementObject> objects) : base(objects) { }
+
+        public void Dispose() => Clear();
     }
 
     public class ManagementObject
