@@ -13,11 +13,11 @@ using Xunit;
 
 namespace Velrevex.Pos.Tests
 {
-    /// <summary>J10-J15: the dialogs the POS host opens, run modally as the host runs them.</summary>
+    /// <summary>The dialogs the POS host opens, run modally as the host runs them.</summary>
     public class DiyalogTestleri : Test
     {
         [Fact]
-        public void J10_KdvSecim_secimsiz_uyarir_secilen_tip_OK_ile_doner()
+        public void KdvSecim_secimsiz_uyarir_secilen_tip_OK_ile_doner()
         {
             var k8 = Ekle(new PosKdvTipi { Kodu = "K8", Adi = "KDV 8" });
             var k18 = Ekle(new PosKdvTipi { Kodu = "K18", Adi = "KDV 18" });
@@ -44,7 +44,7 @@ namespace Velrevex.Pos.Tests
         [Theory]
         [InlineData(PosMutfakDurum.Yeni)]
         [InlineData(PosMutfakDurum.Gonderildi)]
-        public void J11_UrunSil_satiri_cagiranin_contextinde_siler_base_kaydetmez(PosMutfakDurum durum)
+        public void UrunSil_satiri_cagiranin_contextinde_siler_base_kaydetmez(PosMutfakDurum durum)
         {
             var s = Kur();
             bool gonderildi = durum == PosMutfakDurum.Gonderildi;
@@ -105,7 +105,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J12_FisDetay_ic_ice_alanlari_salt_okunur_gosterir()
+        public void FisDetay_ic_ice_alanlari_salt_okunur_gosterir()
         {
             var s = Kur();
             Misafir(s, folioNo: 7);
@@ -121,7 +121,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J13_FolioBaglanti_secilen_misafirin_foliosunu_baglar()
+        public void FolioBaglanti_secilen_misafirin_foliosunu_baglar()
         {
             var s = Kur();
             var rez = Misafir(s);
@@ -167,7 +167,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J14_Selection_sinir_disini_uyarip_temizler_minimumu_kabul_eder()
+        public void Selection_sinir_disini_uyarip_temizler_minimumu_kabul_eder()
         {
             var deger = new ReturnValue(5);
             var sonuc = DialogResult.None;
@@ -191,7 +191,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J15_DepartmanKapat_ozet_ve_ayrinti_is_gunu_siparislerini_toplar()
+        public void DepartmanKapat_ozet_ve_ayrinti_is_gunu_siparislerini_toplar()
         {
             var gun = new DateTime(2030, 6, 15);
             var s = Kur();

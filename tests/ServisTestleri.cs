@@ -18,13 +18,13 @@ using Xunit;
 
 namespace Velrevex.Pos.Tests
 {
-    /// <summary>J16-J20: PosUIService and PosPrintService as the host calls them; printouts read back from cups-pdf.</summary>
+    /// <summary>PosUIService and PosPrintService as the host calls them; printouts read back from cups-pdf.</summary>
     public class ServisTestleri : Test
     {
         static PosMutfakDurum Durum(PosSatKod urun) => Oku<PosSipDetay>().Single(x => x.PosSatKodId == urun.Id).PosMutfakDurum;
 
         [Fact]
-        public void J16_SaveAndPrint_yeni_satirlari_mutfaga_yazar_durumlari_saklar()
+        public void SaveAndPrint_yeni_satirlari_mutfaga_yazar_durumlari_saklar()
         {
             var s = Kur();
             // A service-charge line on a food product never goes to the kitchen.
@@ -120,7 +120,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J17_KitchenPrint_baglantiya_gore_yazar_kurulu_olmayan_yaziciyi_isaretler()
+        public void KitchenPrint_baglantiya_gore_yazar_kurulu_olmayan_yaziciyi_isaretler()
         {
             var s = Kur();
             var once = Pdf.Simdi();
@@ -161,7 +161,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J18_BillPrint_varsayilan_yaziciya_adisyon_yazar()
+        public void BillPrint_varsayilan_yaziciya_adisyon_yazar()
         {
             var s = Kur();
             Misafir(s, folioNo: 5);
@@ -184,7 +184,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J19_ReceiptPrint_fis_dizayniyla_satir_ve_odeme_bantlarini_yazar()
+        public void ReceiptPrint_fis_dizayniyla_satir_ve_odeme_bantlarini_yazar()
         {
             var s = Kur();
             Degistir<PosSipDetay>(s.Siparis.PosSipDetaylar.Single(x => x.PosSatKodId == s.Soda.Id).Id, x => x.PosSipDetayTip = PosSipDetayTip.YonetimIksyonu);
@@ -209,7 +209,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J20_LookUpKolonGizle_SetDockBtnSize_ExtMethods()
+        public void LookUpKolonGizle_SetDockBtnSize_ExtMethods()
         {
             var edit = new LookUpEditAsya();
             edit.Properties.DataSource = new List<PosDep> { new PosDep { Kodu = "R", Adi = "Restoran" } };

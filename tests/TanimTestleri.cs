@@ -11,11 +11,11 @@ using Xunit;
 
 namespace Velrevex.Pos.Tests
 {
-    /// <summary>J1-J9: the definition screens, opened with a LinkIViewModel, edited through their bound editors, saved.</summary>
+    /// <summary>The definition screens, opened with a LinkIViewModel, edited through their bound editors, saved.</summary>
     public class TanimTestleri : Test
     {
         [Fact]
-        public void J1_AltKategori_kaydedilir()
+        public void AltKategori_kaydedilir()
         {
             using (var f = Ac(new FrmPosAltKategoriler(Link<PosAltKategoriler>())))
             {
@@ -27,7 +27,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J2_Varyasyon_kaydedilir()
+        public void Varyasyon_kaydedilir()
         {
             var s = Kur();
             using (var f = Ac(new FrmPosVaryasyonlar(Link<PosVaryasyonlarTanim>())))
@@ -42,7 +42,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J3_AdisyonSeri_kaydedilir()
+        public void AdisyonSeri_kaydedilir()
         {
             var s = Kur();
             using (var f = Ac(new FrmAdisyonSeri(Link<PosAdisyonSeri>())))
@@ -58,7 +58,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J4_PosDep_duzenlenir_ve_doviz_temizlenir()
+        public void PosDep_duzenlenir_ve_doviz_temizlenir()
         {
             var doviz = Ekle(new Doviz { Kodu = "EUR", Adi = "Euro", Kur = 30 });
             var oda = Ekle(new Oda { Kodu = "900", Adi = "900" });
@@ -79,7 +79,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J5_Garson_yeni_kullaniciyla_mevcut_kullaniciyla_ve_kayitli_hali()
+        public void Garson_yeni_kullaniciyla_mevcut_kullaniciyla_ve_kayitli_hali()
         {
             var mevcut = Ekle(new Kullanici { Kodu = "mevcut" });
             using (var f = Ac(new FrmPosGarson(Link<PosGarson>())))
@@ -104,7 +104,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J6_Masa_kodu_kayitli_masalardan_surer()
+        public void Masa_kodu_kayitli_masalardan_surer()
         {
             var s = Kur();
             Ekle(new PosMasa { Kodu = "2", Adi = "M2", PosDepId = s.Dep.Id });
@@ -120,7 +120,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J7_OdemeTipi_kaydedilir()
+        public void OdemeTipi_kaydedilir()
         {
             var depkod = Ekle(new Depkod { Kodu = "600", Adi = "Restoran Geliri" });
             var doviz = Ekle(new Doviz { Kodu = "USD", Adi = "Dolar", Kur = 28 });
@@ -135,7 +135,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J8_DepBaglanti_saatten_kodlanir_kaydedilince_OK()
+        public void DepBaglanti_saatten_kodlanir_kaydedilince_OK()
         {
             var s = Kur();
             var kdv = Ekle(new PosKdvTipi { Kodu = "K8", Adi = "KDV 8" });
@@ -166,7 +166,7 @@ namespace Velrevex.Pos.Tests
         }
 
         [Fact]
-        public void J9_YaziciDizayn_tasarimcida_kaydedilen_duzen_DizaynXmle_yazilir()
+        public void YaziciDizayn_tasarimcida_kaydedilen_duzen_DizaynXmle_yazilir()
         {
             var s = Kur();
             var yeni = Ekle(new PosSipAna { Tarih = DateTime.Today, FisNo = 2, PosMasaId = s.Masa.Id, PosSipDetaylar = { new PosSipDetay { PosSatKodId = s.Ayran.Id, Miktar = 1 } } });
