@@ -33,9 +33,9 @@ namespace Velrevex.Pos
         public FrmPosTopluFiyatKdvSecim()
         {
             this.InitializeComponent();
-            base.Load += new EventHandler(this.FrmAdisyonSeri_Load);
+            base.Load += new EventHandler(this.FrmPosTopluFiyatKdvSecim_Load);
             base.baseentity = new PosKdvTipi();
-            base.AnaModel = (IBaseModel) this.baseentity;
+            base.AnaModel = this.baseentity;
             // Must follow the AnaModel assignment, because BasedenView casts AnaModel into
             // ViewModel.
             this.BasedenView();
@@ -51,7 +51,7 @@ namespace Velrevex.Pos
             base.Dispose(disposing);
         }
 
-        private void FrmAdisyonSeri_Load(object sender, EventArgs e)
+        private void FrmPosTopluFiyatKdvSecim_Load(object sender, EventArgs e)
         {
             this.lookUpEdit1.Properties.Columns.Add(new LookUpColumnInfo { FieldName = "Adi", Caption = "Adi" });
             // Only types not marked deleted can be picked.
@@ -62,7 +62,7 @@ namespace Velrevex.Pos
 
         public override void BasedenView()
         {
-            base.ViewModel = (IViewModel) base.AnaModel;
+            base.ViewModel = base.AnaModel;
         }
 
         public override void DataSourceAt()

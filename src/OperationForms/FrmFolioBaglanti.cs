@@ -40,7 +40,7 @@ namespace Velrevex.Pos.OperationForms
 
             kaydetsiz = true;
 
-            Load += FrmAdisyonSeri_Load;
+            Load += FrmFolioBaglanti_Load;
 
 
 
@@ -114,7 +114,7 @@ namespace Velrevex.Pos.OperationForms
         {           
         }
 
-        private void FrmAdisyonSeri_Load(object sender, EventArgs e)
+        private void FrmFolioBaglanti_Load(object sender, EventArgs e)
         {
             PosUIService.SetDockBtnSize(funcButon1);
         }

@@ -13,7 +13,7 @@ namespace Velrevex.Pos.Tanimlamalar
 
             baseentity = (Velrevex.Data.Model.Pos.PosAdisyonSeri)Interface.GenelStaticler.AsyaData.CreateModel(entity.ViewType, entity);
 
-            AnaModel = (IBaseModel)(baseentity);
+            AnaModel = baseentity;
 
             // BasedenView reads AnaModel and DataSourceAt reads ViewModel, so keep this order
             // after AnaModel is set.
@@ -41,7 +41,7 @@ namespace Velrevex.Pos.Tanimlamalar
 
         public override void BasedenView()
         {
-            this.ViewModel = (Velrevex.Interface.IViewModel)AnaModel;
+            this.ViewModel = AnaModel;
         }
 
         public override void DataSourceAt()

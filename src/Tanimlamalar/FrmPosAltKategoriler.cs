@@ -15,7 +15,7 @@ namespace Velrevex.Pos.Tanimlamalar
         public FrmPosAltKategoriler(LinkIViewModel entity)
         {
             baseentity = (PosAltKategoriler)GenelStaticler.AsyaData.CreateModel(entity.ViewType, entity);
-            AnaModel = (IBaseModel)baseentity;
+            AnaModel = baseentity;
             InitializeComponent();
             BasedenView();
             // Must follow InitializeComponent and BasedenView: this swaps the designer's type-only
@@ -36,7 +36,7 @@ namespace Velrevex.Pos.Tanimlamalar
         public override void BasedenView()
         {
             // Same object as baseentity, so bound field edits land on the record.
-            ViewModel = (IViewModel)AnaModel;
+            ViewModel = AnaModel;
         }
     }
 }

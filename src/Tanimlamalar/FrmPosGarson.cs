@@ -24,7 +24,7 @@ namespace Velrevex.Pos.Tanimlamalar
 
         public FrmPosGarson(LinkIViewModel entity)
         {
-            context = datastatic._dbContextyeni as IAsyaDBContext;
+            context = datastatic._dbContextyeni;
             int dataId = entity.idler.FirstOrDefault().Value;
             // Loads the user and its customer so the nested bindings, such as
             // Kullanici.Musteri.Ad, show stored values.
@@ -43,7 +43,7 @@ namespace Velrevex.Pos.Tanimlamalar
             data.SetContext(context as DbContext);
 
             baseentity = data;
-            base.AnaModel = (IBaseModel)baseentity;
+            base.AnaModel = baseentity;
 
             InitializeComponent();
 
@@ -108,7 +108,7 @@ namespace Velrevex.Pos.Tanimlamalar
         }
         public override void BasedenView()
         {
-            ViewModel = (IViewModel)AnaModel;
+            ViewModel = AnaModel;
         }
     }
 }

@@ -12,10 +12,9 @@ namespace Velrevex.Pos.Tanimlamalar {
         }
 
         public FrmPosOdemeTipi(Velrevex.Interface.LinkIViewModel entity) {
-            // The double cast through object compiles whatever static type CreateModel returns, so
-            // a model that is not a PosOdemeTipi fails only at run time with InvalidCastException.
-            baseentity = (Velrevex.Data.Model.Pos.PosOdemeTipi)(object)Velrevex.Interface.GenelStaticler.AsyaData.CreateModel(entity.ViewType, entity);
-            AnaModel = (Velrevex.Interface.IBaseModel)baseentity;
+            // A model that is not a PosOdemeTipi fails here with InvalidCastException.
+            baseentity = (Velrevex.Data.Model.Pos.PosOdemeTipi)Velrevex.Interface.GenelStaticler.AsyaData.CreateModel(entity.ViewType, entity);
+            AnaModel = baseentity;
             InitializeComponent();
             // Must follow the AnaModel assignment, since BasedenView reads AnaModel.
             BasedenView();
@@ -35,7 +34,7 @@ namespace Velrevex.Pos.Tanimlamalar {
 
         public override void BasedenView() {
             // ViewModel and AnaModel are the same object.
-            ViewModel = (Velrevex.Interface.IViewModel)AnaModel;
+            ViewModel = AnaModel;
         }
 
         /// <summary>
