@@ -35,11 +35,9 @@ namespace Velrevex.Pos
         }
         #endregion
         #region Fields ...
-        private string text = "";
 		private Font printFont = null;
 		private PosCommonWorks _PosCommonWorks;
 		private List<PosSipDetay> _productList;
-		private StreamReader streamToPrint;
         #endregion
         #region Methods ...
         /// <summary>
@@ -49,15 +47,9 @@ namespace Velrevex.Pos
         public void EditPrint(List<PosSipDetay> productList)
         {
 			List<PosYaziciBaglanti> PosYaziciBaglantiList = _PosCommonWorks.PosYaziciBaglantiService.GetAll();
-
-			PosYaziciDizayn PosYaziciDizayn = _PosCommonWorks.GetContext.Set<PosYaziciDizayn>().FirstOrDefault(x => x.PosDizaynTipi == (int)PosDizaynTipi.FormEditOnayi);
-            PrintView PosEditFormPrint = new PrintView();
-            PrintView PosKitchenOrderPrint = new PrintView();
-            PrintView PosCompassDefaultPrint = new PrintView();
-            List<XtraReport> XtraReports = new List<XtraReport>();
-            List<PrintView> printViewsEditForm = CreateBase(PosYaziciBaglantiList, productList, PosYaziciTipi.Yazici);
-            List<XtraReport> XtraReportsEditForm = CreateXtraReport(printViewsEditForm);
-            foreach (var item in XtraReportsEditForm)
+            List<PrintView> printViews = CreateBase(PosYaziciBaglantiList, productList, PosYaziciTipi.Yazici);
+            List<XtraReport> xtraReports = CreateXtraReport(printViews);
+            foreach (var item in xtraReports)
             {
                 item.Print("");
             }
@@ -70,15 +62,9 @@ namespace Velrevex.Pos
         public void CancelPrint(List<PosSipDetay> productList)
         {
 			List<PosYaziciBaglanti> PosYaziciBaglantiList = _PosCommonWorks.PosYaziciBaglantiService.GetAll();
-
-			PosYaziciDizayn PosYaziciDizayn =_PosCommonWorks.GetContext.Set<PosYaziciDizayn>().FirstOrDefault(x => x.PosDizaynTipi == (int)PosDizaynTipi.FormIptalOnayi);
-            PrintView PosEditFormPrint = new PrintView();
-            PrintView PosKitchenOrderPrint = new PrintView();
-            PrintView PosCompassDefaultPrint = new PrintView();
-            List<XtraReport> XtraReports = new List<XtraReport>();
-            List<PrintView> printViewsEditForm = CreateBase(PosYaziciBaglantiList, productList, PosYaziciTipi.Cancel);
-            List<XtraReport> XtraReportsEditForm = CreateXtraReport(printViewsEditForm);
-            foreach (var item in XtraReportsEditForm)
+            List<PrintView> printViews = CreateBase(PosYaziciBaglantiList, productList, PosYaziciTipi.Cancel);
+            List<XtraReport> xtraReports = CreateXtraReport(printViews);
+            foreach (var item in xtraReports)
             {
                 item.Print("");
             }
@@ -91,7 +77,6 @@ namespace Velrevex.Pos
         /// </summary>
         public void KitchenPrint(List<PosSipDetay> productList)
         {
-            List<bool> printerStatu = new List<bool>();
             List<string> printerNames = new List<string>();
             // Only the printer names are kept. The match below is an exact, case-sensitive string
             // comparison against the report's PrinterName.
@@ -100,19 +85,12 @@ namespace Velrevex.Pos
             foreach (ManagementObject printer in printers)
             {
                     var name = printer.GetPropertyValue("Name");
-                    var status = printer.GetPropertyValue("Status");
-                    var isDefault = printer.GetPropertyValue("Default");
-                    var isNetworkPrinter = printer.GetPropertyValue("Network");
                     printerNames.Add(name.ToString());
             }
             List<PosYaziciBaglanti> PosYaziciBaglantiList = _PosCommonWorks.PosYaziciBaglantiService.GetAll();
-            PrintView PosEditFormPrint = new PrintView();
-            PrintView PosKitchenOrderPrint = new PrintView();
-            PrintView PosCompassDefaultPrint = new PrintView();
-            List<XtraReport> XtraReports = new List<XtraReport>();
-            List<PrintView> printViewsEditForm = CreateBase(PosYaziciBaglantiList, productList, PosYaziciTipi.Mutfak);
-            List<XtraReport> XtraReportsEditForm = CreateXtraReport(printViewsEditForm);
-            foreach (var item in XtraReportsEditForm)
+            List<PrintView> printViews = CreateBase(PosYaziciBaglantiList, productList, PosYaziciTipi.Mutfak);
+            List<XtraReport> xtraReports = CreateXtraReport(printViews);
+            foreach (var item in xtraReports)
             {
                 // Each report's DataSource is the line list of its PrintView, set in
                 // CreateXtraReport. The status update therefore reaches exactly the lines routed
@@ -137,8 +115,6 @@ namespace Velrevex.Pos
 		{
 			
 			_productList = productList;
-			Int32 unixTimestamp = (Int32)(DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1))).TotalSeconds;
-			string databaseName = @"C:\velrevex-compass\" + unixTimestamp + ".txt";
 			int FontSize = 8;
 			// Font size comes from the ADISYON_FONT setting and falls back to 8 when the setting
 			// is absent. A value that is not an integer throws.
@@ -172,8 +148,6 @@ namespace Velrevex.Pos
 		/// </summary>
 		private void pd_PrintPage(object sender, PrintPageEventArgs ev)
 		{
-			float yPos = 0;
-			int count = 0;
 			POSFolioView POSFolioView = new POSFolioView();
 			if (_productList.FirstOrDefault().PosSipAna.FolioId.HasValue)
 			{
@@ -194,7 +168,6 @@ namespace Velrevex.Pos
 			}
 			StringBuilder stringbuilder = new StringBuilder();
 			
-			yPos = ev.MarginBounds.Top + (count * printFont.GetHeight(ev.Graphics));
         
 			// Each label is left-padded to 6 characters before " : ". For example, "SAAT" followed
 			// by a time of 12:30 prints as "SAAT   : 12:30".
@@ -248,7 +221,6 @@ namespace Velrevex.Pos
 				}
 			}
 
-			string FolioTxt = stringbuilder.ToString();
 			ev.Graphics.DrawString(stringbuilder.ToString(), printFont, Brushes.Black,
 							0, spaceFromPrint);
 		}
@@ -259,74 +231,74 @@ namespace Velrevex.Pos
 		/// subcategory, then one for its category type. Within each level the first matching
 		/// connection wins. A line that matches none of the three is left out and never printed.
 		/// </summary>
-		public List<PrintView> CreateBase(List<PosYaziciBaglanti> confList, List<PosSipDetay> PossipDetayList, PosYaziciTipi posYaziciTipi)
+		public List<PrintView> CreateBase(List<PosYaziciBaglanti> confList, List<PosSipDetay> posSipDetayList, PosYaziciTipi posYaziciTipi)
 		{
 			List<PrintView> printViews = new List<PrintView>();
-			foreach (var item in PossipDetayList)
+			foreach (var item in posSipDetayList)
 			{
 				#region OnPrinter ...
-				var item1 = confList.Where(x => x.PosSatKodId == item.PosSatKodId && x.PosYaziciTipi == posYaziciTipi).FirstOrDefault();
-				if (item1 != null)
+				var urunBaglantisi = confList.Where(x => x.PosSatKodId == item.PosSatKodId && x.PosYaziciTipi == posYaziciTipi).FirstOrDefault();
+				if (urunBaglantisi != null)
 				{
 					// Lines sent to the same connection are grouped, so the caller gets one
 					// PrintView, and later one report, per connection rather than one per line.
 					// Grouping is by connection Id, so two connections that name the same printer
 					// still give two separate slips.
-					var pondData = printViews.Where(x => x.PosYaziciBaglanti.Id == item1.Id).FirstOrDefault();
-					if (pondData != null)
+					var printView = printViews.Where(x => x.PosYaziciBaglanti.Id == urunBaglantisi.Id).FirstOrDefault();
+					if (printView != null)
 					{
-						pondData.posSipDetaysList.Add(item);
+						printView.posSipDetaysList.Add(item);
 					}
 					else
 					{
 						printViews.Add(new PrintView
 						{
 							posSipDetaysList = new List<PosSipDetay> { item },
-							PosYaziciBaglanti = item1,
-							PosYaziciDizayn = item1.PosYaziciDizayn,
+							PosYaziciBaglanti = urunBaglantisi,
+							PosYaziciDizayn = urunBaglantisi.PosYaziciDizayn,
 
 						});
 					}
 				}
 				else //Kategoriye Gore
 				{
-					var item2 = confList.Where(x => x.PosAltKategorilerId == item.PosSatKod.PosAltKategorilerId && x.PosYaziciTipi == posYaziciTipi)
+					var altKategoriBaglantisi = confList.Where(x => x.PosAltKategorilerId == item.PosSatKod.PosAltKategorilerId && x.PosYaziciTipi == posYaziciTipi)
 					.FirstOrDefault();
-					if (item2 != null)
+					if (altKategoriBaglantisi != null)
 					{
-						var pondData = printViews.Where(x => x.PosYaziciBaglanti.Id == item2.Id).FirstOrDefault();
-						if (pondData != null)
+						var printView = printViews.Where(x => x.PosYaziciBaglanti.Id == altKategoriBaglantisi.Id).FirstOrDefault();
+						if (printView != null)
 						{
-							pondData.posSipDetaysList.Add(item);
+							printView.posSipDetaysList.Add(item);
 						}
 						else
 						{
 							printViews.Add(new PrintView
 							{
 								posSipDetaysList = new List<PosSipDetay> { item },
-								PosYaziciBaglanti = item2,
-								PosYaziciDizayn = item2.PosYaziciDizayn,
+								PosYaziciBaglanti = altKategoriBaglantisi,
+								PosYaziciDizayn = altKategoriBaglantisi.PosYaziciDizayn,
 
 							});
 						}
 					}// Kategoriye Gore son
 					else
 					{
-						var item3 = confList.Where(x => x.PosKategoriTip == item.PosSatKod.PosAltKategoriler.PosKategoriTip && x.PosYaziciTipi == posYaziciTipi).FirstOrDefault();
-						if (item3 != null)
+						var kategoriBaglantisi = confList.Where(x => x.PosKategoriTip == item.PosSatKod.PosAltKategoriler.PosKategoriTip && x.PosYaziciTipi == posYaziciTipi).FirstOrDefault();
+						if (kategoriBaglantisi != null)
 						{
-							var pondData = printViews.Where(x => x.PosYaziciBaglanti.Id == item3.Id).FirstOrDefault();
-							if (pondData != null)
+							var printView = printViews.Where(x => x.PosYaziciBaglanti.Id == kategoriBaglantisi.Id).FirstOrDefault();
+							if (printView != null)
 							{
-								pondData.posSipDetaysList.Add(item);
+								printView.posSipDetaysList.Add(item);
 							}
 							else
 							{
 								printViews.Add(new PrintView
 								{
 									posSipDetaysList = new List<PosSipDetay> { item },
-									PosYaziciBaglanti = item3,
-									PosYaziciDizayn = item3.PosYaziciDizayn,
+									PosYaziciBaglanti = kategoriBaglantisi,
+									PosYaziciDizayn = kategoriBaglantisi.PosYaziciDizayn,
 
 								});
 							}
@@ -339,7 +311,7 @@ namespace Velrevex.Pos
 		}
 
 
-		private void İtem_AfterPrint(object sender, EventArgs e)
+		private void Item_AfterPrint(object sender, EventArgs e)
 		{
 		}
 
@@ -376,8 +348,8 @@ namespace Velrevex.Pos
 			xtraReport.DataSource = null;
             
 			var detailReport = xtraReport.Bands["band1"] as DetailReportBand;
-			var detailoder = xtraReport.Bands["band2"] as DetailReportBand;
-			if (detailReport == null&& detailoder==null)
+			var detailOdemeler = xtraReport.Bands["band2"] as DetailReportBand;
+			if (detailReport == null&& detailOdemeler==null)
 			{
 				xtraReport.DataSource = posSipAnaView.PosSipAna.PosSipDetaylar.Where(x => !x.Silinmis && x.PosSipDetayTip != PosSipDetayTip.YonetimIksyonu).ToList();
 			}
@@ -394,8 +366,8 @@ namespace Velrevex.Pos
 						}
 					};
 
-				if (detailoder != null)
-					detailoder.DataSource = new List<PosOdemelerPrintDataSource>
+				if (detailOdemeler != null)
+					detailOdemeler.DataSource = new List<PosOdemelerPrintDataSource>
 					{
 						new PosOdemelerPrintDataSource
 						{

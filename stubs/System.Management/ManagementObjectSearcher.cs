@@ -15,9 +15,8 @@ namespace System.Management
         {
             if (!string.Equals(query?.Trim(), "SELECT * from Win32_Printer", StringComparison.OrdinalIgnoreCase))
                 throw new NotSupportedException("Only SELECT * from Win32_Printer is supported: " + query);
-            var defaultName = new PrinterSettings().PrinterName;
             return new ManagementObjectCollection(PrinterSettings.InstalledPrinters.Cast<string>().Select(n => new ManagementObject(new Dictionary<string, object>
-                { ["Name"] = n, ["Status"] = "OK", ["Default"] = n == defaultName, ["Network"] = false })));
+                { ["Name"] = n })));
         }
     }
 
