@@ -72,10 +72,9 @@ namespace Velrevex.Pos
             OperationResult result;
             try
             {
-                var saveparams = new BasitParams();
                 // SaveChanges returns a count of zero or more, so this is true whenever it does
                 // not throw. Saving first gives a new AnaModel its Id for the payment dialog.
-                bool saved = (_asyaDBContext.SaveChanges() >= 0 ? true : false);
+                bool saved = _asyaDBContext.SaveChanges() >= 0;
                 if (saved)
                 {
 
@@ -168,11 +167,11 @@ namespace Velrevex.Pos
             // hide.
             lookUpEdit.Properties.ForceInitialize();
             lookUpEdit.Properties.PopulateColumns();
-            foreach (DevExpress.XtraEditors.Controls.LookUpColumnInfo ix in (System.Collections.CollectionBase)lookUpEdit.Properties.Columns)
+            foreach (DevExpress.XtraEditors.Controls.LookUpColumnInfo kolon in lookUpEdit.Properties.Columns)
             {
-                if (!kolonAdlari.Contains(ix.FieldName))
+                if (!kolonAdlari.Contains(kolon.FieldName))
                 {
-                    lookUpEdit.Properties.Columns[ix.FieldName].Visible = false;
+                    lookUpEdit.Properties.Columns[kolon.FieldName].Visible = false;
                 }
             }
 

@@ -25,15 +25,11 @@ namespace Velrevex.Pos.PosUC
 
                 if (posSatKodCondimentlerTanim != null && posSatKodCondimentlerTanim.Count > 0)
                 {
-                    string condimentstring = "";
-                    condimentstring = "*Condimentler* : " + String.Join(",", posSatKodCondimentlerTanim.Select(x => x.PosSatKodCondiment.Adi));
-                    result.Add(condimentstring);
+                    result.Add("*Condimentler* : " + String.Join(",", posSatKodCondimentlerTanim.Select(x => x.PosSatKodCondiment.Adi)));
                 }
                 if (posVaryasyonlarList != null && posVaryasyonlarList.Count > 0)
                 {
-                    string varyasyonString = "";
-                    varyasyonString = "*Varyasyonlar* : " + String.Join(",", posVaryasyonlarList.Select(x => x.Adi));
-                    result.Add(varyasyonString);
+                    result.Add("*Varyasyonlar* : " + String.Join(",", posVaryasyonlarList.Select(x => x.Adi)));
                 }
 
 
@@ -41,7 +37,7 @@ namespace Velrevex.Pos.PosUC
 
                 // With both lists null or empty this returns an empty string; with one list it is
                 // a single line with no trailing newline.
-                return String.Join("\n", result).ToString();
+                return String.Join("\n", result);
             }
         }
 

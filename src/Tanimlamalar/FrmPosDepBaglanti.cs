@@ -69,14 +69,10 @@ namespace Velrevex.Pos.Tanimlamalar
 
             if (AnaModel.Id == 0)
             {
-                using (var db = datastatic._dbContextyeni)
-                {
-                    var son = db.Set<PosDepBaglanti>().OrderByDescending(x => x.Id).FirstOrDefault();
-                    (AnaModel as PosDepBaglanti).Kodu =
-                              ((int)(DateTime.UtcNow.Subtract(
-                              new DateTime(1970, 1, 1))).TotalSeconds).ToString();
-                    (AnaModel as PosDepBaglanti).Adi = (AnaModel as PosDepBaglanti).Kodu;
-                }
+                (AnaModel as PosDepBaglanti).Kodu =
+                          ((int)(DateTime.UtcNow.Subtract(
+                          new DateTime(1970, 1, 1))).TotalSeconds).ToString();
+                (AnaModel as PosDepBaglanti).Adi = (AnaModel as PosDepBaglanti).Kodu;
             }
 
             // Both the regular and discount department lists show only departments that are

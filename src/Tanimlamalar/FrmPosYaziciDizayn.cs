@@ -69,14 +69,10 @@ namespace Velrevex.Pos.Tanimlamalar
 
         private void Callback(MemoryStream _gelen)
         {
-            PosYaziciDizayn _form = AnaModel as PosYaziciDizayn;
+            PosYaziciDizayn dizayn = AnaModel as PosYaziciDizayn;
 
-            using (MemoryStream ms = new MemoryStream())
-            {
-                _gelen.WriteTo(ms);
-                string yazilanyazi = Encoding.UTF8.GetString(ms.ToArray());
-                _form.DizaynXml = yazilanyazi.TrimStart('\uFEFF');
-            }
+            string yazilanyazi = Encoding.UTF8.GetString(_gelen.ToArray());
+            dizayn.DizaynXml = yazilanyazi.TrimStart('\uFEFF');
         }
 
 
