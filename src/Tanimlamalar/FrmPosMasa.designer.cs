@@ -28,7 +28,7 @@ namespace Velrevex.Pos.Tanimlamalar
         {
             if (AnaModel.Id == 0)
             {
-                int Say = Interface.Data.ReadRam<Data.Model.Pos.PosMasa>(x => x.Silinmis == false).Count() > 0 ? Interface.Data.ReadRam<Data.Model.Pos.PosMasa>(x => x.Silinmis == false).Count() : 0;
+                int Say = Interface.Data.ReadRam<Data.Model.Pos.PosMasa>(x => x.Silinmis == false).Count();
                 (AnaModel as Data.Model.Pos.PosMasa).Kodu = (Say + 1).ToString();
 
             }
